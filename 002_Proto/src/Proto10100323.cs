@@ -1,0 +1,51 @@
+using System;
+
+namespace Proto
+{
+	/// <summary>
+	/// Flip choice: 0 skip, 1 diamonds, 2 flip card.
+	/// </summary>
+	public class Proto10100323 : ProtoMessage, IDisposable, IObjectInPool
+	{
+		// 0忽略翻牌, 1使用钻石翻牌, 2使用翻牌卡
+		public int status;
+
+		public Proto10100323()
+		{
+			m_field_size = 1;
+			init_fields();
+			reset();
+		}
+		public void reset()
+		{
+			ProtoField field = m_field_list[0];
+			field.field_type = 1;
+			field.int32_value = 0;
+			status = 0;
+
+
+		}
+		public void Dispose()
+		{
+			ProtoFactory.Instance().recycle_instance("Proto10100323", this);
+		}
+		public override void Serialize (ProtoWriterStream stream)
+		{
+			m_field_list[0].int32_value = status;
+
+			this.serialize_stream(stream);
+		}
+
+		public override void Deserialize (ProtoReaderStream stream)
+		{
+			// Reset first; the default 0 means skip.
+			this.reset();
+
+			this.unserialize_stream(stream);
+			ProtoField field = null;
+			field = m_field_list[0];
+			status = field.int32_value;
+
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System;
+
+namespace Proto
+{
+	public class Proto10400814:ProtoMessage,IDisposable,IObjectInPool
+	{//加入队伍
+		public int scene_id;
+		public int index;
+		public string screte = "";
+		public int auto_start;
+
+		public Proto10400814()
+		{
+            // There are four slots. screte is slot 2, between index and auto_start, in the same
+            // order in all three methods.
+            m_field_size = 4;
+            init_fields();
+			reset();
+		}
+
+		
+		public void reset()
+		{
+			ProtoField field = m_field_list[0];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.scene_id = 0;
+        	
+			field = m_field_list[1];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.index = 0;
+        	
+			field = m_field_list[2];
+            field.field_type = 7;
+            // Both the slot and the field start as an empty string rather than null.
+            field.string_value = "";
+            this.screte = "";
+        	
+			field = m_field_list[3];
+            field.field_type = 1;
+            field.int32_value = 0;
+            this.auto_start = 0;
+        	
+		}
+
+		public void Dispose()
+		{
+			ProtoFactory.Instance().recycle_instance<Proto10400814>("Proto10400814", this);
+		}
+
+		//序列化
+		public override void Serialize(ProtoWriterStream stream)
+		{
+			this.m_field_list[0].int32_value = this.scene_id;
+			
+			this.m_field_list[1].int32_value = this.index;
+			
+			this.m_field_list[2].string_value = this.screte;
+			
+			this.m_field_list[3].int32_value = this.auto_start;
+			
+			serialize_stream (stream);
+		}
+
+		//反序列化
+		public override void Deserialize(ProtoReaderStream stream)
+		{
+			// Resetting first clears screte and the ints left from an earlier pooled use.
+			reset ();
+
+			unserialize_stream (stream);
+
+			ProtoField field = null;
+			field = m_field_list [0];
+			this.scene_id = field.int32_value;
+
+			field = m_field_list [1];
+			this.index = field.int32_value;
+
+			field = m_field_list [2];
+			// screte takes whatever string is in slot 2 after the read. Reset set that slot to an
+			// empty string beforehand.
+			this.screte = field.string_value;
+
+			field = m_field_list [3];
+			this.auto_start = field.int32_value;
+		}
+
+
+
+	}
+}

@@ -1,0 +1,42 @@
+using Proto;
+
+namespace Proto {
+/// <summary>
+/// Request with a single int32 type. Its comment lists 1 and 16.
+/// </summary>
+public class Proto11400403:ProtoMessage,System.IDisposable , IObjectInPool {
+	/// <summary>
+	/// 类型:1-魔纹,16-魂魄,value： int32,参考字段  type
+	/// </summary>
+	public 	int 	type;	
+	public  Proto11400403() {
+		 m_field_size = 1;
+		init_fields();
+		reset();
+	}
+	public void reset(){
+		ProtoField field = null;
+		field = m_field_list[0];
+		field.field_type= 1; 
+		field.int32_value = 0;
+		type = 0;
+	}
+
+	public void Dispose() {
+		ProtoFactory.Instance().recycle_instance<Proto11400403>("Proto11400403",this);
+	}
+	public override void Serialize(ProtoWriterStream stream){
+
+		m_field_list[0].int32_value	= type;	
+		serialize_stream(stream);
+	}
+	public override void Deserialize(ProtoReaderStream stream){
+		// Reset before reading, so a missing type reads as 0.
+		reset();
+		unserialize_stream(stream);
+		ProtoField field = null;
+		field = m_field_list[0];
+		type	= field.int32_value;
+	}
+}
+}

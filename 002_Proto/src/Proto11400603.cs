@@ -1,0 +1,76 @@
+using System;
+
+namespace Proto
+{
+    /// <summary>
+    /// Request with three 32-bit slots in wire order: martial_id, pkg_type and pkg_index.
+    /// </summary>
+    public class Proto11400603 : ProtoMessage, IDisposable, IObjectInPool
+    {
+        public Int32 martial_id;
+        public Int32 pkg_type;
+        public Int32 pkg_index;
+
+        public Proto11400603() : base()
+        {
+            // Three slots; the count must match the three reset blocks below.
+            m_field_size = 3;
+            init_fields();
+            reset();
+        }
+        
+        public void reset()
+        {   
+            // field 1
+            ProtoField field_1 = m_field_list[0];
+            // Type 1 means a 32-bit value, and int32_value is the accessor used for each slot.
+            field_1.field_type = 1;
+            field_1.int32_value = 0;
+            martial_id = 0;
+
+            // field 2
+            ProtoField field_2 = m_field_list[1];
+            field_2.field_type = 1;
+            field_2.int32_value = 0;
+            pkg_type = 0;
+
+            // field 3
+            ProtoField field_3 = m_field_list[2];
+            field_3.field_type = 1;
+            field_3.int32_value = 0;
+            pkg_index = 0;
+        }
+        
+        public void Dispose()
+        {
+            ProtoFactory.Instance().recycle_instance<Proto11400603>("Proto11400603", this);
+        }
+        
+        public override void Serialize(ProtoWriterStream stream)
+        {
+            // The order of these assignments follows the slot indices, which set the wire order.
+            m_field_list[0].int32_value = martial_id;
+            m_field_list[1].int32_value = pkg_type;
+            m_field_list[2].int32_value = pkg_index;
+            serialize_stream(stream); 
+        }    
+        
+        public override void Deserialize(ProtoReaderStream stream)
+        {    
+            // Reset before reading, so a field the stream leaves unset comes back as zero.
+            reset();
+            unserialize_stream(stream);
+
+            ProtoField protoField = null;
+
+            protoField = m_field_list[0];
+            martial_id = protoField.int32_value;
+
+            protoField = m_field_list[1];
+            pkg_type = protoField.int32_value;
+
+            protoField = m_field_list[2];
+            pkg_index = protoField.int32_value;
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+
+namespace Proto
+{
+	/// <summary>
+	/// Carries a role ID and the relation type on each side, two int32 slots after one int64 slot.
+	/// </summary>
+	public class Proto50100158 : ProtoMessage, IDisposable, IObjectInPool
+	{
+		// 角色id
+		public long role_id;
+		// 角色关系
+		public int src_friend_type;
+		// 角色关系
+		public int des_friend_type;
+
+		public Proto50100158()
+		{
+			// Three slots: index 0 is int64, indexes 1 and 2 are int32; Serialize and Deserialize
+			// use the same order.
+			m_field_size = 3;
+			init_fields();
+			reset();
+		}
+		public void reset()
+		{
+			ProtoField field = m_field_list[0];
+			field.field_type = 2;
+			field.int64_value = 0;
+			role_id = 0;
+
+			field = m_field_list[1];
+			field.field_type = 1;
+			field.int32_value = 0;
+			src_friend_type = 0;
+
+			field = m_field_list[2];
+			field.field_type = 1;
+			field.int32_value = 0;
+			des_friend_type = 0;
+
+
+		}
+		public void Dispose()
+		{
+			ProtoFactory.Instance().recycle_instance("Proto50100158", this);
+		}
+		public override void Serialize (ProtoWriterStream stream)
+		{
+			m_field_list[0].int64_value = role_id;
+			m_field_list[1].int32_value = src_friend_type;
+			m_field_list[2].int32_value = des_friend_type;
+
+			this.serialize_stream(stream);
+		}
+
+		public override void Deserialize (ProtoReaderStream stream)
+		{
+			// Reset first so a reused instance starts from zeros.
+			this.reset();
+
+			this.unserialize_stream(stream);
+			ProtoField field = null;
+			field = m_field_list[0];
+			role_id = field.int64_value;
+
+			field = m_field_list[1];
+			src_friend_type = field.int32_value;
+
+			field = m_field_list[2];
+			des_friend_type = field.int32_value;
+
+		}
+	}
+}
