@@ -9,6 +9,17 @@ namespace Proto
     /// </summary>
     public class ProtoField : IObjectInPool
     {     
+        // Type codes of a slot; 100 plus a code is a list of that element type.
+        public const UInt64 FIELD_INT32 = 1;
+        public const UInt64 FIELD_INT64 = 2;
+        public const UInt64 FIELD_UINT64 = 4;
+        public const UInt64 FIELD_DOUBLE = 6;
+        public const UInt64 FIELD_STRING = 7;
+        public const UInt64 FIELD_STRUCT = 8;
+        public const UInt64 FIELD_BOOL = 10;
+        public const UInt64 FIELD_LIST_INT32 = 101;
+        public const UInt64 FIELD_LIST_STRUCT = 108;
+
         /// <summary>
         /// All numeric views share the same 8 bytes, so a slot holds only one number at a time.
         /// Writing int32_value over a stored double leaves the high 4 bytes of the double
@@ -197,5 +208,12 @@ namespace Proto
         }
     }
 
-
+    public enum ProtoFieldType
+    {
+        INT32 = 1,
+        INT64 = 2,
+        STRING = 7,
+        OBJECT = 8,
+        OBJECT_LIST = 108,
+    }
 }
