@@ -9,6 +9,10 @@ class Program
     {
         ProtocolExample();
         LoadingScreenExample();
+        AtlasPreloadExample();
+        ImageButtonExample();
+        WindowScaleExample();
+        ScreenFitExample();
     }
 
     // The protocol part: one message with a nested message and a list, encoded and decoded.
@@ -100,5 +104,59 @@ class Program
         UIWidget fill = GameObject.Find("Foreground").GetComponent<UISlicedSprite>();
         Console.WriteLine("  bar: \"" + text.text + "\", fill " + fill.width + " of 595 px, depths bg "
             + bar.bg.depth + " fill " + fill.depth + " text " + text.depth);
+    }
+
+    // J7: the game's root object holds LoadResourceC, which loads the UI atlases and the font.
+    static void AtlasPreloadExample()
+    {
+        GameObject.Find("UI Root (2D)").AddComponent<LoadResourceC>();
+        Engine.Advance(0.2f);
+        Console.WriteLine("atlases: atlas " + MyUISettingsC.atlas.name + ", atlas2 " + MyUISettingsC.atlas2.name
+            + ", atlas3 " + MyUISettingsC.atlas3.name + ", atlas4 " + MyUISettingsC.atlas4.name
+            + ", number " + MyUISettingsC.number.name + ", font " + MyUISettingsC.font.name);
+    }
+
+    // J8: NGUI delivers hover and press to the button's scripts with SendMessage.
+    static void ImageButtonExample()
+    {
+        GameObject button = new GameObject("button");
+        GameObject image = new GameObject("image");
+        image.transform.parent = button.transform;
+        image.AddComponent<UISprite>().spriteName = "btn_normal";
+        ImageButtonTestC script = button.AddComponent<ImageButtonTestC>();
+        script.normalSprite = "btn_normal";
+        script.hoverSprite = "btn_hover";
+        script.pressedSprite = "btn_pressed";
+        Engine.Advance(0.02f);
+
+        string[] events = { "OnHover", "OnPress", "OnPress", "OnHover" };
+        bool[] values = { true, true, false, false };
+        for (int i = 0; i < events.Length; i++)
+        {
+            button.SendMessage(events[i], values[i]);
+            Console.WriteLine("button " + events[i] + "(" + values[i] + "): sprite " + script.target.spriteName);
+        }
+        GameObject.Destroy(button);
+    }
+
+    // J9: the scale of a 1280x720 game on a 1920x1080 screen.
+    static void WindowScaleExample()
+    {
+        Console.WriteLine("window scale 1280x720 on 1920x1080: windowed " + MainWinUtilC.calWinScale(1280, 720, false, 1920, 1080)
+            + ", full screen " + MainWinUtilC.calWinScale(1280, 720, true, 1920, 1080));
+    }
+
+    // J10: the UI root and the virtual screen for a 16:9 and a 4:3 screen.
+    static void ScreenFitExample()
+    {
+        UIRoot root = GameObject.Find("UI Root (2D)").GetComponent<UIRoot>();
+        foreach (int[] size in new[] { new[] { 1920, 1080 }, new[] { 1024, 768 } })
+        {
+            Screen.SetResolution(size[0], size[1], true);
+            MapConfigC.updateScreen();
+            Console.WriteLine("screen " + size[0] + "x" + size[1] + ": UIRoot height " + root.manualHeight
+                + " (min " + root.minimumHeight + ", max " + root.maximumHeight + "), virtual "
+                + MapConfigC.V_width + "x" + MapConfigC.V_height + ", background " + MapConfigC.bgWidth + "x" + MapConfigC.bgHeight);
+        }
     }
 }

@@ -48,8 +48,10 @@ public class UiScene : IDisposable
 
     public void Dispose()
     {
-        LoadingScreenC screen = LoadingScreenC.getInstance();
-        screen.dispose();
+        if (GameObject.Find("Anchor") != null)
+        {
+            LoadingScreenC.getInstance().dispose();
+        }
         foreach (GameObject root in new[] { codeUpdate, autoUpdate, uiRoot })
         {
             GameObject.Destroy(root);

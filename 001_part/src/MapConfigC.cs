@@ -83,7 +83,7 @@ public class MapConfigC
         else
         {
             bgWidth = V_width;
-            bgHeight = (int)(V_width / td);
+            bgHeight = (int)(V_width / td + 0.5f);
 
         }
     }
