@@ -79,13 +79,6 @@ public class UiPartTests : UiScene
         Assert.Equal("iconantlas4", MyUISettingsC.atlas4.name);
     }
 
-    static void TearDownAssets()
-    {
-        MyUISettingsC.atlas = MyUISettingsC.atlas2 = MyUISettingsC.atlas3 = MyUISettingsC.atlas4 = null;
-        MyUISettingsC.number = null;
-        MyUISettingsC.font = null;
-    }
-
     [Fact]
     public void J8_ImageButtonSwapsItsSprite()
     {

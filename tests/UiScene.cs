@@ -46,6 +46,13 @@ public class UiScene : IDisposable
         get { return Application.streamingAssetsPath + "/dorronoResources/uiatlas/autoUpdate.unity3d"; }
     }
 
+    protected static void TearDownAssets()
+    {
+        MyUISettingsC.atlas = MyUISettingsC.atlas2 = MyUISettingsC.atlas3 = MyUISettingsC.atlas4 = null;
+        MyUISettingsC.number = MyUISettingsC.atlasAutoUpdate = null;
+        MyUISettingsC.font = MyUISettingsC.assetFont = null;
+    }
+
     public void Dispose()
     {
         if (GameObject.Find("Anchor") != null)
@@ -56,9 +63,7 @@ public class UiScene : IDisposable
         {
             GameObject.Destroy(root);
         }
-        MyUISettingsC.atlas = MyUISettingsC.atlas2 = MyUISettingsC.atlas3 = MyUISettingsC.atlas4 = null;
-        MyUISettingsC.number = MyUISettingsC.atlasAutoUpdate = null;
-        MyUISettingsC.font = MyUISettingsC.assetFont = null;
+        TearDownAssets();
         UrlManagerC.serverRes = false;
         UrlManagerC.serverUrl = "";
         if (Directory.Exists(UpdatedFolder))

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using System.IO;
 
 /// <summary>
 /// One background picture on a UITexture. The download starts when Url is set and is taken up in
@@ -42,9 +41,7 @@ public class SimpleBgC : MonoBehaviour
             {
                 return;
             }
-            // The updated copy on disk comes first, else the picture shipped with the game.
-            string path = UrlManagerC.ResourcesRootPath() + "/" + value;
-            download = new WWW(File.Exists(path) ? "file://" + path : UrlManagerC.GetInlayFilePath("dorronoResources/" + value));
+            download = new WWW(UrlManagerC.LocalFilePath(value));
         }
     }
 

@@ -46,13 +46,20 @@ public class UrlManagerC
     /// </summary>
     public static string ModelPath(string name, string folder)
     {
-        string file = getTypeByPlatForm(name);
-        string path = ResourcesRootPath() + "/" + folder + "/" + file;
-        if (File.Exists(path))
+        return LocalFilePath(folder + "/" + getTypeByPlatForm(name));
+    }
+
+    /// <summary>
+    /// URL of a resource file: the updated copy on disk when there is one, else the shipped one.
+    /// </summary>
+    public static string LocalFilePath(string path)
+    {
+        string updated = ResourcesRootPath() + "/" + path;
+        if (File.Exists(updated))
         {
-            return "file://" + path;
+            return "file://" + updated;
         }
-        return GetInlayFilePath("dorronoResources/" + folder + "/" + file);
+        return GetInlayFilePath("dorronoResources/" + path);
     }
 
     public static string ModuleAtlasPath(string name, string module, string folder)

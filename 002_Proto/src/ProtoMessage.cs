@@ -142,46 +142,39 @@ namespace Proto
 
         private static void write_value(CodedOutputStream output, int number, UInt64 type, object value)
         {
+            if (type == ProtoField.FIELD_STRUCT && value == null)
+            {
+                return;
+            }
+            output.WriteTag(number, wire_type(type));
             switch (type)
             {
                 case ProtoField.FIELD_INT32:
-                    output.WriteTag(number, WireFormat.WireType.Varint);
                     output.WriteInt32((int)value);
                     break;
                 case ProtoField.FIELD_BOOL:
-                    output.WriteTag(number, WireFormat.WireType.Varint);
                     output.WriteBool((int)value != 0);
                     break;
                 case ProtoField.FIELD_INT64:
-                    output.WriteTag(number, WireFormat.WireType.Varint);
                     output.WriteInt64((long)value);
                     break;
                 case ProtoField.FIELD_UINT64:
-                    output.WriteTag(number, WireFormat.WireType.Varint);
                     output.WriteUInt64((ulong)value);
                     break;
                 case ProtoField.FIELD_DOUBLE:
-                    output.WriteTag(number, WireFormat.WireType.Fixed64);
                     output.WriteDouble((double)value);
                     break;
                 case ProtoField.FIELD_STRING:
-                    output.WriteTag(number, WireFormat.WireType.LengthDelimited);
                     output.WriteString((string)value);
                     break;
                 case ProtoField.FIELD_STRUCT:
-                    ProtoMessage msg = value as ProtoMessage;
-                    if (msg == null)
-                    {
-                        break;
-                    }
                     BlockPool blocks = ProtoFactory.Instance().block_pool();
                     MemoryStream block = blocks.pop();
                     ProtoWriterStream inner = ProtoFactory.Instance().writer_pool().pop();
                     inner.set_stream(block);
-                    msg.Serialize(inner);
+                    ((ProtoMessage)value).Serialize(inner);
                     inner.Flush();
                     inner.Dispose();
-                    output.WriteTag(number, WireFormat.WireType.LengthDelimited);
                     output.WriteBytes(ByteString.CopyFrom(block.GetBuffer(), 0, (int)block.Length));
                     blocks.push(block);
                     break;
