@@ -123,6 +123,16 @@ public class LoadingScreenTests : UiScene
         Assert.False(screen.gameObject.activeSelf);
         Assert.Equal(0f, panel.alpha);
         Assert.Equal(0, mainUI.transform.localPosition.x);
+
+        // A show during the fade stops it.
+        screen.show(LoadingScreenC.BEGIN_LOAD);
+        Engine.Advance(1.2f);
+        screen.hide();
+        Engine.Advance(0.2f);
+        screen.show(LoadingScreenC.BEGIN_LOAD);
+        Engine.Advance(1f);
+        Assert.True(screen.gameObject.activeSelf);
+        Assert.Equal(1f, panel.alpha);
     }
 
     [Fact]

@@ -61,11 +61,12 @@ public class UiPartTests : UiScene
         Engine.Advance(0.2f);
         Assert.Single(Loaded());
 
-        // The server's font bundle names another font, so the font stays unset.
+        // The server's font bundle names another font, so the font stays unset; its missing first
+        // bundle is passed over.
         TearDownAssets();
         string server = Path.Combine(Path.GetTempPath(), "resource-server-" + System.Guid.NewGuid());
         Directory.CreateDirectory(server + "/uiatlas");
-        foreach (string name in new[] { "iconantlas1", "iconantlas2", "iconantlas3", "iconantlas4", "number" })
+        foreach (string name in new[] { "iconantlas1", "iconantlas2", "iconantlas4", "number" })
         {
             File.WriteAllText(server + "/uiatlas/" + name + ".unity3d", name + "\n");
         }
@@ -76,6 +77,7 @@ public class UiPartTests : UiScene
         Engine.Advance(0.2f);
         Directory.Delete(server, true);
         Assert.Null(MyUISettingsC.font);
+        Assert.Null(MyUISettingsC.atlas3);
         Assert.Equal("iconantlas4", MyUISettingsC.atlas4.name);
     }
 

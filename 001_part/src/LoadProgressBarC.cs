@@ -218,7 +218,7 @@ public class LoadProgressBarC : MonoBehaviour
     public void dispose()
     {
         // Clears the shared atlas, so a later bar must download it again.
-        StopCoroutine("loadAtlas");
+        StopAllCoroutines();
         MyUISettingsC.atlasAutoUpdate = null;
     }
 }

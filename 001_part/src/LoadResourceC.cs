@@ -55,35 +55,38 @@ public class LoadResourceC : MonoBehaviour
         
         WWW download = new WWW(url);
         download.threadPriority = ThreadPriority.High;
-        // No error check here; a failed download leaves the bundle null.
         yield return download;
-        if (name == "font")
+        // A failed download is skipped, so the rest of the list still loads.
+        if (download.error == null)
         {
-            MyUISettingsC.font = download.assetBundle.Load("MyDanicFont", typeof(UIFont)) as UIFont;
-        }
+            if (name == "font")
+            {
+                MyUISettingsC.font = download.assetBundle.Load("MyDanicFont", typeof(UIFont)) as UIFont;
+            }
 
-        if (name == "number")
-        {
-            MyUISettingsC.number = download.assetBundle.Load("number", typeof(UIAtlas)) as UIAtlas;
+            if (name == "number")
+            {
+                MyUISettingsC.number = download.assetBundle.Load("number", typeof(UIAtlas)) as UIAtlas;
+            }
+            if (name == "iconantlas1")
+            {
+                MyUISettingsC.atlas = download.assetBundle.Load("iconantlas1", typeof(UIAtlas)) as UIAtlas;
+            }
+            if (name == "iconantlas2")
+            {
+                MyUISettingsC.atlas2 = download.assetBundle.Load("iconantlas2", typeof(UIAtlas)) as UIAtlas;
+            }
+            if (name == "iconantlas3")
+            {
+                MyUISettingsC.atlas3 = download.assetBundle.Load("iconantlas3", typeof(UIAtlas)) as UIAtlas;
+            }
+            if (name == "iconantlas4")
+            {
+                MyUISettingsC.atlas4 = download.assetBundle.Load("iconantlas4", typeof(UIAtlas)) as UIAtlas;
+            }
+            // Unload(false) frees the bundle while keeping the loaded atlas or font alive.
+            download.assetBundle.Unload(false);
         }
-        if (name == "iconantlas1")
-        {
-            MyUISettingsC.atlas = download.assetBundle.Load("iconantlas1", typeof(UIAtlas)) as UIAtlas;
-        }
-        if (name == "iconantlas2")
-        {
-            MyUISettingsC.atlas2 = download.assetBundle.Load("iconantlas2", typeof(UIAtlas)) as UIAtlas;
-        }
-        if (name == "iconantlas3")
-        {
-            MyUISettingsC.atlas3 = download.assetBundle.Load("iconantlas3", typeof(UIAtlas)) as UIAtlas;
-        }
-        if (name == "iconantlas4")
-        {
-            MyUISettingsC.atlas4 = download.assetBundle.Load("iconantlas4", typeof(UIAtlas)) as UIAtlas;
-        }
-        // Unload(false) frees the bundle while keeping the loaded atlas or font alive.
-        download.assetBundle.Unload(false);
 
         lst.RemoveAt(0);
         if (lst.Count > 0)

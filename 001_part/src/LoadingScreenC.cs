@@ -339,6 +339,7 @@ public class LoadingScreenC : MonoBehaviour
         isForBidden = false;
         CancelInvoke("canHideFunc");
         CancelInvoke("hide");
+        CancelInvoke("downAlpla");
 
         // Update screens have no timeout and stay until hide is called.
         if (type != BEGIN_LOAD && type != CODE_UPDATE)
@@ -559,6 +560,12 @@ public class LoadingScreenC : MonoBehaviour
             bgs.Unload();
             Destroy(bgs);
             bgs = null;
+        }
+        if (bgs2 != null)
+        {
+            bgs2.Unload();
+            Destroy(bgs2);
+            bgs2 = null;
         }
         if (bgLoading != null)
         {

@@ -46,7 +46,7 @@ public class MapConfigC
 
         // At 16:9 or wider the virtual height is fixed at 720; narrower screens fix the width at
         // 1280 and derive the height.
-        if (width2 >= 1.77f)
+        if (width2 >= width1)
         {
             ur.scalingStyle = UIRoot.Scaling.Constrained;
             ur.manualHeight = 720;//the whole screen show
