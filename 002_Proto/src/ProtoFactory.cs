@@ -550,11 +550,17 @@ public class ProtoFactory
 
     var rStream = reader_pool().pop() as ProtoReaderStream;
 
-    // The pooled reader is bound to this stream before reading and disposed after reading.
+    // The pooled reader is bound to this stream before reading and disposed after reading, even
+    // when reading throws.
     rStream.set_stream(stream);
-    msg.Deserialize(rStream);
-
-    rStream.Dispose();
+    try
+    {
+      msg.Deserialize(rStream);
+    }
+    finally
+    {
+      rStream.Dispose();
+    }
     
     return msg;
   }

@@ -316,8 +316,14 @@ namespace Proto
                     }
                     ProtoReaderStream inner = ProtoFactory.Instance().reader_pool().pop();
                     inner.set_stream(new MemoryStream(bytes));
-                    msg.Deserialize(inner);
-                    inner.Dispose();
+                    try
+                    {
+                        msg.Deserialize(inner);
+                    }
+                    finally
+                    {
+                        inner.Dispose();
+                    }
                     return msg;
             }
         }
