@@ -48,7 +48,7 @@ public class LoadingScreenC : MonoBehaviour
  
 
     private bool canHide = false;
-    private bool isForBidden = false;
+    private bool isHideRequested = false;
 
     private SimpleBgC bgs;
     private SimpleBgC bgs2;
@@ -169,7 +169,7 @@ public class LoadingScreenC : MonoBehaviour
         panelCollider.center = new Vector3(0, 0, 0);
         panelCollider.size = new Vector3(Screen.width, Screen.height, 0);
 
-        bgs.setSize(MapConfigC.bgWidth, MapConfigC.bgHeight);    ;
+        bgs.setSize(MapConfigC.bgWidth, MapConfigC.bgHeight);
         bgs2.setSize(MapConfigC.bgWidth, MapConfigC.bgHeight);
 
         tipsLabel.transform.localPosition = new Vector3(0, loadBar_y + 25, -80);
@@ -183,7 +183,7 @@ public class LoadingScreenC : MonoBehaviour
         msgIndex = UnityEngine.Random.Range(0, msgArr.Length);
         if (tipsLabel != null)
         {
-            tipsLabel.text = msgArr[msgIndex].ToString();
+            tipsLabel.text = msgArr[msgIndex];
         }
 
     }
@@ -262,7 +262,7 @@ public class LoadingScreenC : MonoBehaviour
     public void show(int type = ENTER_LOAD,int pro= 100)
     {
         // A second show is ignored while visible unless type is BEGIN_LOAD, which always restarts.
-        if (isShow && type != 0)
+        if (isShow && type != BEGIN_LOAD)
         {
             return;
         }
@@ -304,7 +304,7 @@ public class LoadingScreenC : MonoBehaviour
 
         gameObject.SetActive(true);
         isShow = true;
-        currentAlpla = 1;
+        currentAlpha = 1;
         _type = type;
         if (type == BEGIN_LOAD)
         {
@@ -324,7 +324,7 @@ public class LoadingScreenC : MonoBehaviour
         instance.go.transform.localScale = Vector3.one;
         if (txtContain != null)
         {
-            txtContain.alpha = currentAlpla;
+            txtContain.alpha = currentAlpha;
             txtContain.depth = uiPanelDepth;
             effectContain.depth = uiPanelDepth + 1;
             if (loadBar != null)
@@ -336,10 +336,10 @@ public class LoadingScreenC : MonoBehaviour
         // Resets the minimum-delay gate; a hide requested before canHideFunc fires is replayed by
         // it.
         canHide = false;
-        isForBidden = false;
+        isHideRequested = false;
         CancelInvoke("canHideFunc");
         CancelInvoke("hide");
-        CancelInvoke("downAlpla");
+        CancelInvoke("downAlpha");
 
         // Update screens have no timeout and stay until hide is called.
         if (type != BEGIN_LOAD && type != CODE_UPDATE)
@@ -355,16 +355,16 @@ public class LoadingScreenC : MonoBehaviour
     /// </summary>
     public void changeScene( int oldType, int newType)
     {
-        GameObject gm;
+        GameObject anchor;
         if (oldType == CODE_UPDATE)
         {
-            gm = GameObject.Find("AutoUpdate/Camera/Anchor");
-            if (gm != null)
+            anchor = GameObject.Find("AutoUpdate/Camera/Anchor");
+            if (anchor != null)
             {
                 if (instance != null)
                 {
-                    instance.go.layer = gm.layer;
-                    instance.go.transform.parent = gm.transform;
+                    instance.go.layer = anchor.layer;
+                    instance.go.transform.parent = anchor.transform;
                     instance.go.transform.localScale = Vector3.one;
                     instance.go.transform.localPosition = new Vector3(0, 0, -200);
                 }
@@ -389,13 +389,13 @@ public class LoadingScreenC : MonoBehaviour
 
         if (oldType == BEGIN_LOAD)
         {
-            gm = GameObject.Find("UI Root (2D)/Camera/Anchor");
-            if (gm != null)
+            anchor = GameObject.Find("UI Root (2D)/Camera/Anchor");
+            if (anchor != null)
             {
                 if (instance != null)
                 {
-                    instance.go.layer = gm.layer;
-                    instance.go.transform.parent = gm.transform;
+                    instance.go.layer = anchor.layer;
+                    instance.go.transform.parent = anchor.transform;
                     instance.go.transform.localScale = Vector3.one;
                     instance.go.transform.localPosition = new Vector3(0, 0, -200);
                 }
@@ -419,13 +419,13 @@ public class LoadingScreenC : MonoBehaviour
 
         if (oldType == LOGIN)
         {
-            gm = GameObject.Find("UI Root (2D)/Camera/Anchor");
-            if (gm != null)
+            anchor = GameObject.Find("UI Root (2D)/Camera/Anchor");
+            if (anchor != null)
             {
                 if (instance != null)
                 {
-                    instance.go.layer = gm.layer;
-                    instance.go.transform.parent = gm.transform;
+                    instance.go.layer = anchor.layer;
+                    instance.go.transform.parent = anchor.transform;
                     instance.go.transform.localScale = Vector3.one;
                     instance.go.transform.localPosition = new Vector3(0, 0, -200);
                 }
@@ -458,7 +458,7 @@ public class LoadingScreenC : MonoBehaviour
     {
         CancelInvoke("canHideFunc");
         canHide = true;
-        if (isForBidden)
+        if (isHideRequested)
         {
             hide();
         }
@@ -470,7 +470,7 @@ public class LoadingScreenC : MonoBehaviour
         SetIsHideMainUI(false);
 
         // Marks a pending hide so canHideFunc can finish it later.
-        isForBidden = true;
+        isHideRequested = true;
         isBarVisible = false;//不显示进度条
         if (!canHide || !isShow)
         {
@@ -480,25 +480,25 @@ public class LoadingScreenC : MonoBehaviour
         isShow = false;
         CancelInvoke("hide");
 
-        CancelInvoke("downAlpla");
+        CancelInvoke("downAlpha");
         // Fades over about 0.5 s: alpha drops 0.2 every 0.1 s until it reaches 0, then the object
         // is deactivated.
-        InvokeRepeating("downAlpla", 0.1f, 0.1f);
+        InvokeRepeating("downAlpha", 0.1f, 0.1f);
     }
 
-    private float currentAlpla = 1.0f;
+    private float currentAlpha = 1.0f;
 
-    private void downAlpla()
+    private void downAlpha()
     {
-        currentAlpla -= 0.2f;
-        if (currentAlpla <= 0)
+        currentAlpha -= 0.2f;
+        if (currentAlpha <= 0)
         {
             gameObject.SetActive(false);
-            currentAlpla = 0;
-            CancelInvoke("downAlpla");
+            currentAlpha = 0;
+            CancelInvoke("downAlpha");
         }
 
-        txtContain.alpha = currentAlpla;
+        txtContain.alpha = currentAlpha;
     }
 
     private void SetIsHideMainUI(bool isHide)
@@ -534,7 +534,7 @@ public class LoadingScreenC : MonoBehaviour
         hide();
         isShow = false;
         CancelInvoke("hide");
-        CancelInvoke("downAlpla");
+        CancelInvoke("downAlpha");
         CancelInvoke("onFrame");
 
         if (loadBar != null)
