@@ -15,7 +15,7 @@ public class LoadProgressBarC : MonoBehaviour
     private UISprite rightIcon;
 
     protected UILabel label;
-    private UIPanel maskpl;
+    private UIPanel maskPanel;
     private int _depth = 0;
     private int _value = 0;
     /// <summary>
@@ -27,14 +27,14 @@ public class LoadProgressBarC : MonoBehaviour
     /// <summary>
     /// Holds the label text set before the widgets exist, so setText called early is not lost.
     /// </summary>
-    private Dictionary<string, object> obj = new Dictionary<string, object>();
+    private Dictionary<string, object> pendingValues = new Dictionary<string, object>();
 
     void Start()
     {
         StartCoroutine(loadAtlas("autoUpdate"));
-        if (!obj.ContainsKey("label"))
+        if (!pendingValues.ContainsKey("label"))
         {
-            obj["label"] = "";
+            pendingValues["label"] = "";
         }
 
         // The atlas arrives asynchronously, so createChildren is polled every 0.01 s until it is
@@ -63,7 +63,7 @@ public class LoadProgressBarC : MonoBehaviour
             {
                 url = UrlManagerC.GetInlayFilePath("dorronoResources/uiatlas/" + UrlManagerC.getTypeByPlatForm(name));
             }
-            else if (File.Exists(url))
+            else
             {
                 url = "file://" + url;
             }
@@ -116,12 +116,12 @@ public class LoadProgressBarC : MonoBehaviour
         fg.SetDimensions(v, 10);
 
         GameObject mask = UICreateC.createGameObject(panel, 0, 0, 0);
-        maskpl = mask.AddComponent<UIPanel>();
-        maskpl.clipping = UIDrawCall.Clipping.SoftClip;
+        maskPanel = mask.AddComponent<UIPanel>();
+        maskPanel.clipping = UIDrawCall.Clipping.SoftClip;
         // Clipping panel that shows the tip sprite riding at the foreground's end.
-        maskpl.clipRange = new Vector4(507, 0, 900, 50);
-        maskpl.clipSoftness = new Vector2(2, 2);
-        maskpl.clipOffset = Vector2.zero;
+        maskPanel.clipRange = new Vector4(507, 0, 900, 50);
+        maskPanel.clipSoftness = new Vector2(2, 2);
+        maskPanel.clipOffset = Vector2.zero;
 
         tipBg = UICreateC.createUISprite(mask, "progressBar_tip4", 0, 0, null, MyUISettingsC.atlasAutoUpdate);
         tipBg.name = "tipBg";
@@ -142,12 +142,12 @@ public class LoadProgressBarC : MonoBehaviour
         label.fontSize = 25;
         label.bitmapFont = MyUISettingsC.font;
         label.pivot = UIWidget.Pivot.Center;
-        label.text = obj["label"].ToString();
+        label.text = pendingValues["label"].ToString();
         label.transform.localScale = Vector3.one;
         label.transform.localPosition = new Vector3(_max / 2 + 50, -30, -1);
         label.width = 400;
         // Overrides the width of 400 set just above with the full bar width.
-        label.SetDimensions(Convert.ToInt32(_max), 40);
+        label.SetDimensions(_max, 40);
         // Replaces the font set earlier, so assetFont is the one used.
         label.bitmapFont = MyUISettingsC.assetFont;
         label.color = new Color32(255, 255, 255, 255);
@@ -162,7 +162,7 @@ public class LoadProgressBarC : MonoBehaviour
         }
         else
         {
-            obj["label"] = value;
+            pendingValues["label"] = value;
         }
     }
 
@@ -194,9 +194,9 @@ public class LoadProgressBarC : MonoBehaviour
         {
             label.depth = _depth + 3;
         }
-        if (maskpl != null)
+        if (maskPanel != null)
         {
-            maskpl.depth = _depth + 4;
+            maskPanel.depth = _depth + 4;
         }
     }
 
@@ -204,7 +204,7 @@ public class LoadProgressBarC : MonoBehaviour
     {
         // Maps a percentage onto pixels with integer division, e.g. 50 gives 595*50/100 = 297.
         // Values above 100 are not clamped here.
-        _value = int.Parse((_max * value / 100).ToString());
+        _value = _max * value / 100;
         // Before createChildren runs only the stored value changes; it is applied when the widgets
         // are built.
         if (fg)

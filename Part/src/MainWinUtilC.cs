@@ -33,8 +33,6 @@ public class MainWinUtilC
             constraintWidth = wantWidth;
             constraintHeight *= wFactor;
         }
-        float calculateScaleX = constraintWidth / winW;
-        float calculateScaley = constraintHeight / winH;
-        return calculateScaley ;
+        return constraintHeight / winH;
     }
 }
