@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class MapConfigC
 {
-    private static string[] uiroot = new string[] { "UI Root (2D)", "CodeUpdate", "AutoUpdate" };
+    private static string[] uiRootNames = new string[] { "UI Root (2D)", "CodeUpdate", "AutoUpdate" };
 
     public static int DEFAULT_WIDTH = 1280;
     public static int DEFAULT_HEIGHT = 720;
@@ -21,9 +21,9 @@ public class MapConfigC
     public static void updateScreen()
     {
         GameObject uiRoot = null;
-        for (int i = 0; i < uiroot.Length; i++)
+        for (int i = 0; i < uiRootNames.Length; i++)
         {
-            uiRoot = GameObject.Find(uiroot[i]);
+            uiRoot = GameObject.Find(uiRootNames[i]);
             if (uiRoot != null)
             {
                 break;
@@ -41,17 +41,17 @@ public class MapConfigC
             return;
         }
 
-        float width1 = DEFAULT_WIDTH * 1.0f / DEFAULT_HEIGHT;
-        float width2 = Screen.width * 1.0f / Screen.height;
+        float defaultRatio = DEFAULT_WIDTH * 1.0f / DEFAULT_HEIGHT;
+        float screenRatio = Screen.width * 1.0f / Screen.height;
 
         // At 16:9 or wider the virtual height is fixed at 720; narrower screens fix the width at
         // 1280 and derive the height.
-        if (width2 >= width1)
+        if (screenRatio >= defaultRatio)
         {
             ur.scalingStyle = UIRoot.Scaling.Constrained;
-            ur.manualHeight = 720;//the whole screen show
-            ur.minimumHeight = 720;
-            ur.maximumHeight = 720;
+            ur.manualHeight = DEFAULT_HEIGHT;//the whole screen show
+            ur.minimumHeight = DEFAULT_HEIGHT;
+            ur.maximumHeight = DEFAULT_HEIGHT;
             scaleRatio = Screen.height * 1.0f / DEFAULT_HEIGHT;
         }
         else
@@ -65,25 +65,25 @@ public class MapConfigC
             ur.maximumHeight = height;
         }
 
-        V_width = (int)((float)(Screen.width) / scaleRatio);
-        V_height = (int)((float)(Screen.height) / scaleRatio);
+        V_width = (int)(Screen.width / scaleRatio);
+        V_height = (int)(Screen.height / scaleRatio);
 
-        float da_width1 = V_width * 1.0f / 1.0f / V_height;
+        float virtualRatio = V_width * 1.0f / V_height;
 
 
-        float td = 1.7778f;
+        float bgRatio = 1.7778f;
 
         // Keeps the background at 16:9, fitting height on wide screens and width otherwise;
         // 1280x960 gives 1280x720.
-        if (da_width1 > td)
+        if (virtualRatio > bgRatio)
         {
-            bgWidth = (int)(V_height * td);
+            bgWidth = (int)(V_height * bgRatio);
             bgHeight = V_height;
         }
         else
         {
             bgWidth = V_width;
-            bgHeight = (int)(V_width / td + 0.5f);
+            bgHeight = (int)(V_width / bgRatio + 0.5f);
 
         }
     }
