@@ -34,22 +34,22 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             scene_id = 0;
 
             value = field_list[1];
-            value.field_type = 7;
+            value.field_type = ProtoField.FIELD_STRING;
             value.string_value = "";
             address = "";
 
             value = field_list[2];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             port = 0;
 
             value = field_list[3];
-            value.field_type = 7;
+            value.field_type = ProtoField.FIELD_STRING;
             value.string_value = "";
             domain = "";
          }
@@ -121,12 +121,12 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             pixel_x = 0;
 
             value = field_list[1];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             pixel_y = 0;
          }
@@ -184,27 +184,27 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             skill_id = 0;
 
             value = field_list[1];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             skill_level = 0;
 
             value = field_list[2];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             use_sec = 0;
 
             value = field_list[3];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             use_usec = 0;
 
             value = field_list[4];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             use_times = 0;
          }
@@ -273,22 +273,22 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             copper = 0;
 
             value = field_list[1];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             gold = 0;
 
             value = field_list[2];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             bind_gold = 0;
 
             value = field_list[3];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             bind_copper = 0;
          }
@@ -372,29 +372,29 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             index = 0;
 
             value = field_list[1];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             id = 0;
 
             value = field_list[2];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             amount = 0;
 
             value = field_list[3];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             bind = 0;
 
             // Type 8 slots also need the type name, presumably so the reader knows which message
             // to create.
             value = field_list[4];
-            value.field_type = 8;
+            value.field_type = ProtoField.FIELD_STRUCT;
             value.field_type_name = "ProtoEquip";
             // Reuse the existing nested instance by resetting it. A new one is created only if it
             // was taken away, for example set to null.
@@ -409,7 +409,7 @@ namespace Proto
             value.object_value = equipment;
 
             value = field_list[5];
-            value.field_type = 8;
+            value.field_type = ProtoField.FIELD_STRUCT;
             value.field_type_name = "ProtoTreasure";
             if (treausure != null)
             {
@@ -422,57 +422,57 @@ namespace Proto
             value.object_value = treausure;
 
             value = field_list[6];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             use_times = 0;
 
             value = field_list[7];
-            value.field_type = 2;
+            value.field_type = ProtoField.FIELD_INT64;
             value.int64_value = 0;
             use_tick = 0;
 
             value = field_list[8];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             new_tag = 0;
 
             value = field_list[9];
-            value.field_type = 2;
+            value.field_type = ProtoField.FIELD_INT64;
             value.int64_value = 0;
             unique_id = 0;
 
             value = field_list[10];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             force = 0;
 
             value = field_list[11];
-            value.field_type = 4;
+            value.field_type = ProtoField.FIELD_UINT64;
             value.uint64_value = 0;
             timeout = 0;
 
             value = field_list[12];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             out_time_item_id = 0;
 
             value = field_list[13];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             out_time_item_amount = 0;
 
             value = field_list[14];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             out_time_item_bind = 0;
 
             value = field_list[15];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             tips_level = 0;
 
             value = field_list[16];
-            value.field_type = 101;
+            value.field_type = ProtoField.FIELD_LIST_INT32;
             tips_time_map.Clear();
             // Deserialize nulls this slot after taking its list, so the first reset afterwards
             // rebinds the slot to the member list. Otherwise the slot's current list is only
@@ -487,7 +487,7 @@ namespace Proto
             }
 
             value = field_list[17];
-            value.field_type = 101;
+            value.field_type = ProtoField.FIELD_LIST_INT32;
             tips_status_map.Clear();
             if (value.object_value == null)
             {
@@ -639,12 +639,12 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             refine_level = 0;
 
             value = field_list[1];
-            value.field_type = 8;
+            value.field_type = ProtoField.FIELD_STRUCT;
             value.field_type_name = "ProtoFashionInfo";
             if (fashion_info != null)
             {
@@ -657,12 +657,12 @@ namespace Proto
             value.object_value = fashion_info;
 
             value = field_list[2];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             refine_degree = 0;
 
             value = field_list[3];
-            value.field_type = 108;
+            value.field_type = ProtoField.FIELD_LIST_STRUCT;
             value.field_type_name = "ProtoPairObj";
             // Each pooled element is disposed before the list is cleared, so the elements go back
             // to the pool instead of being dropped.
@@ -687,7 +687,7 @@ namespace Proto
             }
 
             value = field_list[4];
-            value.field_type = 108;
+            value.field_type = ProtoField.FIELD_LIST_STRUCT;
             value.field_type_name = "ProtoPairObj";
             if (refine_lists != null && refine_lists.Count > 0)
             {
@@ -824,109 +824,109 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             channel = 0;
 
             value = field_list[1];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             type = 0;
 
             value = field_list[2];
-            value.field_type = 2;
+            value.field_type = ProtoField.FIELD_INT64;
             value.int64_value = 0;
             voice_id = 0;
 
             value = field_list[3];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             voice_len = 0;
 
             value = field_list[4];
-            value.field_type = 2;
+            value.field_type = ProtoField.FIELD_INT64;
             value.int64_value = 0;
             role_id = 0;
 
             value = field_list[5];
-            value.field_type = 7;
+            value.field_type = ProtoField.FIELD_STRING;
             value.string_value = "";
             name = "";
 
             value = field_list[6];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             sex = 0;
 
             value = field_list[7];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             level = 0;
 
             value = field_list[8];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             vip = 0;
 
             value = field_list[9];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             team = 0;
 
             value = field_list[10];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             label = 0;
 
             value = field_list[11];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             time = 0;
 
             value = field_list[12];
-            value.field_type = 7;
+            value.field_type = ProtoField.FIELD_STRING;
             value.string_value = "";
             content = "";
 
             value = field_list[13];
-            value.field_type = 2;
+            value.field_type = ProtoField.FIELD_INT64;
             value.int64_value = 0;
             target_id = 0;
 
             value = field_list[14];
-            value.field_type = 7;
+            value.field_type = ProtoField.FIELD_STRING;
             value.string_value = "";
             target_name = "";
 
             value = field_list[15];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             target_sex = 0;
 
             value = field_list[16];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             target_level = 0;
 
             value = field_list[17];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             target_vip = 0;
 
             value = field_list[18];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             target_team = 0;
 
             value = field_list[19];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             target_label = 0;
 
             // Nested slot. The instance is reset and reused here, and in Deserialize it is swapped
             // for the decoded one after the old one is disposed.
             value = field_list[20];
-            value.field_type = 8;
+            value.field_type = ProtoField.FIELD_STRUCT;
             value.field_type_name = "ProtoFlaunt";
             if (flaunt_detail != null)
             {
@@ -939,27 +939,27 @@ namespace Proto
             value.object_value = flaunt_detail;
 
             value = field_list[21];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             career = 0;
 
             value = field_list[22];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             permission = 0;
 
             value = field_list[23];
-            value.field_type = 7;
+            value.field_type = ProtoField.FIELD_STRING;
             value.string_value = "";
             server_prev = "";
 
             value = field_list[24];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             server_id = 0;
 
             value = field_list[25];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             scene_id = 0;
          }
@@ -1116,12 +1116,12 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             del_index = 0;
 
             value = field_list[1];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             del_amount = 0;
          }
@@ -1184,37 +1184,37 @@ namespace Proto
             ProtoField value;
 
             value = field_list[0];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             index = 0;
 
             value = field_list[1];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             this.value = 0;
 
             value = field_list[2];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             final_value = 0;
 
             value = field_list[3];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             cond_id = 0;
 
             value = field_list[4];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             cond_type = 0;
 
             value = field_list[5];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             kill_type = 0;
 
             value = field_list[6];
-            value.field_type = 1;
+            value.field_type = ProtoField.FIELD_INT32;
             value.int32_value = 0;
             range_level = 0;
          }

@@ -34,28 +34,28 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_id = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_type = 0;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_index = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.is_select = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.select_index = 0;
 			protoField = this.m_field_list[5];
 			// Type code 101 goes with the list of int32 values that sits in object_value.
-			protoField.field_type = 101uL;
+			protoField.field_type = ProtoField.FIELD_LIST_INT32;
 			// After Deserialize the field's object_value is null and lock_list is the list taken
 			// from the stream. This branch then hands that list back to the slot, so the member
 			// and the slot share one list again.
@@ -148,17 +148,17 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_id = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.is_select = 0;
 			protoField = this.m_field_list[2];
 			// Type code 8 marks a nested message. field_type_name gives the factory name that the
 			// reader uses to build the nested object.
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoEquipPolishStruct";
 			// Reuses the pooled struct when one is present and only fetches a new one when it is
 			// missing, such as after a Deserialize that found no value.
@@ -228,7 +228,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.task_id = 0;
 		}
@@ -274,11 +274,11 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.task_id = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.star_level = 0;
 		}
@@ -323,7 +323,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.type = 0;
 		}
@@ -371,11 +371,11 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.type = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoMoney";
 			if (this.money != null)
 			{
@@ -387,7 +387,7 @@ namespace Proto
 			}
 			protoField.object_value = this.money;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoMoney";
 			if (this.return_money != null)
 			{
@@ -401,7 +401,7 @@ namespace Proto
 			// scale sits in slot 3 even though it is declared second. Serialize and Deserialize
 			// use the same index 3.
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.scale = 0;
 		}
@@ -466,17 +466,17 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.left_times = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.total_times = 0;
 			protoField = this.m_field_list[2];
 			// Type code 108 goes with a list of nested messages, and field_type_name names the
 			// element type the reader creates.
-			protoField.field_type = 108uL;
+			protoField.field_type = ProtoField.FIELD_LIST_STRUCT;
 			protoField.field_type_name = "ProtoTrialTask";
 			// Each task is pooled, so each one is returned through Dispose before the list is
 			// cleared. Clearing without Dispose would let those instances escape the pool.
@@ -561,7 +561,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.type = 0;
 		}
@@ -603,7 +603,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.type = 0;
 		}
@@ -649,19 +649,19 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.type = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_id = 0;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_num = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoThreeObj";
 			if (this.other_info != null)
 			{
@@ -732,25 +732,25 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_id = 0;
 			protoField = this.m_field_list[1];
 			// Type code 2 goes with int64_value. Reading int32_value from this slot would lose the
 			// receiver id.
-			protoField.field_type = 2uL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.receiver_id = 0L;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_num = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.auto_buy = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoThreeObj";
 			if (this.other_info != null)
 			{
@@ -819,7 +819,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.reply = 0;
 		}
@@ -878,59 +878,59 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 2uL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.partner_id = 0L;
 			protoField = this.m_field_list[1];
 			// Type code 7 goes with string_value. reset stores an empty string, not null, so an
 			// absent name reads back as "".
-			protoField.field_type = 7uL;
+			protoField.field_type = ProtoField.FIELD_STRING;
 			protoField.string_value = "";
 			this.partnet_name = "";
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.partner_level = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.wed_limit = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.sex_limit = 0;
 			protoField = this.m_field_list[5];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.level_limit = 0;
 			protoField = this.m_field_list[6];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.online_limit = 0;
 			protoField = this.m_field_list[7];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.intimacy_limit = 0;
 			protoField = this.m_field_list[8];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.ring_limit = 0;
 			protoField = this.m_field_list[9];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.team_limit = 0;
 			protoField = this.m_field_list[10];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.side_ring_level = 0;
 			protoField = this.m_field_list[11];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.self_ring_level = 0;
 			// Slot 12 is the nested object. Slots 2 to 11 are plain int32 values in the fixed
 			// order that Serialize and Deserialize both follow.
 			protoField = this.m_field_list[12];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoThreeObj";
 			if (this.other_info != null)
 			{
@@ -1042,67 +1042,67 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.wedding_tick = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 2uL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.partner_id = 0L;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 7uL;
+			protoField.field_type = ProtoField.FIELD_STRING;
 			protoField.string_value = "";
 			this.partner_name = "";
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.partner_sex = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.intimacy = 0;
 			protoField = this.m_field_list[5];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.keepsake_id = 0;
 			protoField = this.m_field_list[6];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.keepsake_level = 0;
 			protoField = this.m_field_list[7];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.keepsake_sublevel = 0;
 			protoField = this.m_field_list[8];
 			// Type code 6 goes with double_value. keepsake_progress is the only double slot in
 			// these messages.
-			protoField.field_type = 6uL;
+			protoField.field_type = ProtoField.FIELD_DOUBLE;
 			protoField.double_value = 0.0;
 			this.keepsake_progress = 0.0;
 			protoField = this.m_field_list[9];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.left_day_times = 0;
 			protoField = this.m_field_list[10];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.label_id = 0;
 			protoField = this.m_field_list[11];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.left_script_times = 0;
 			protoField = this.m_field_list[12];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.partner_career = 0;
 			protoField = this.m_field_list[13];
-			protoField.field_type = 1uL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.sweet_degree = 0;
 			// Slots 14 to 18 are nested messages. Each one is reset in place or fetched from the
 			// pool, and is then attached to its slot.
 			protoField = this.m_field_list[14];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoWeddingDetail";
 			if (this.ring_info != null)
 			{
@@ -1114,7 +1114,7 @@ namespace Proto
 			}
 			protoField.object_value = this.ring_info;
 			protoField = this.m_field_list[15];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoWeddingDetail";
 			if (this.sys_info != null)
 			{
@@ -1126,7 +1126,7 @@ namespace Proto
 			}
 			protoField.object_value = this.sys_info;
 			protoField = this.m_field_list[16];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoWeddingDetail";
 			if (this.tree_info != null)
 			{
@@ -1138,7 +1138,7 @@ namespace Proto
 			}
 			protoField.object_value = this.tree_info;
 			protoField = this.m_field_list[17];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoWedTreasures";
 			if (this.self_treasure != null)
 			{
@@ -1150,7 +1150,7 @@ namespace Proto
 			}
 			protoField.object_value = this.self_treasure;
 			protoField = this.m_field_list[18];
-			protoField.field_type = 8uL;
+			protoField.field_type = ProtoField.FIELD_STRUCT;
 			protoField.field_type_name = "ProtoWedTreasures";
 			if (this.side_treasure != null)
 			{

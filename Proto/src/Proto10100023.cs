@@ -19,15 +19,15 @@ namespace Proto
 		public void reset ()
 		{
 			ProtoField field = m_field_list [0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.shop_type = 0;
 			field = m_field_list [1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.item_id = 0;
 			field = m_field_list [2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.buy_amount = 0;
 		}

@@ -23,12 +23,12 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			role_id = 0;
 
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			remove_type = 0;
 

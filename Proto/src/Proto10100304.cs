@@ -17,7 +17,7 @@ namespace Proto
 		public void reset ()
 		{
 			ProtoField field = m_field_list [0];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			this.role_id = 0;
 		}

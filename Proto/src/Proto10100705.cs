@@ -24,19 +24,19 @@ namespace Proto
 		{
 				// Slots 0 and 1 use type code 2 for Int64, and slots 2 and 3 use code 1 for Int32.
 				ProtoField field = m_field_list[0];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			role_id = 0;
 				field = m_field_list[1];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			player_id = 0;
 				field = m_field_list[2];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			rank_type = 0;
 				field = m_field_list[3];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			rank_num = 0;
 		}

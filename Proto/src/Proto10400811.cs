@@ -22,23 +22,23 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.scene_id = 0;
         	
 			field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.limit_force = 0;
         	
 			field = m_field_list[2];
-            field.field_type = 7;
+            field.field_type = ProtoField.FIELD_STRING;
             // Both the slot and the field start as an empty string rather than null.
             field.string_value = "";
             this.sceret = "";
         	
 			field = m_field_list[3];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.auto_start = 0;
         	

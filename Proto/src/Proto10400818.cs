@@ -20,7 +20,7 @@ namespace Proto
 		{
 				// Type code 2 is the one every Int64 member in these messages uses.
 				ProtoField field = m_field_list[0];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			role = 0;
 		}

@@ -19,7 +19,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.scene_id = 0;
         	

@@ -23,25 +23,25 @@ namespace Proto
 		public void reset()
 		{
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			status = 0;
 				// Type code 2 marks the Int64 id slots. Using the Int32 code here would set the
 				// wrong value member.
 				field = m_field_list[1];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			first_player_id = 0;
 				field = m_field_list[2];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			second_player_id = 0;
 				field = m_field_list[3];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			choose = 0;
 				field = m_field_list[4];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			type = 0;
 		}

@@ -20,7 +20,7 @@ namespace Proto
 		{
 				// Slot 0 uses type code 1, the same code as every other Int32 slot here.
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			status = 0;
 		}

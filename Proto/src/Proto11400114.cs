@@ -18,7 +18,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 101UL;
+			protoField.field_type = ProtoField.FIELD_LIST_INT32;
 			this.cur_index.Clear();
 			// Rebind the slot to cur_index when Deserialize left it null; otherwise empty the list
 			// the slot still holds.
@@ -31,7 +31,7 @@ namespace Proto
 				(protoField.object_value as System.Collections.IList).Clear();
 			}
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.index = 0;
 		}

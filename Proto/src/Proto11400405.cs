@@ -21,11 +21,11 @@ public class Proto11400405:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		type = 0;
 		field = m_field_list[1];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		mount_shape = 0;
 	}

@@ -31,15 +31,15 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_type = m_field_list[0];
-			field_type.field_type = 1;
+			field_type.field_type = ProtoField.FIELD_INT32;
 			field_type.int32_value = (int)0;
 			type = (int)0;
 			ProtoField field_amount = m_field_list[1];
-			field_amount.field_type = 1;
+			field_amount.field_type = ProtoField.FIELD_INT32;
 			field_amount.int32_value = (int)0;
 			amount = (int)0;
 			ProtoField field_mount_type = m_field_list[2];
-			field_mount_type.field_type = 1;
+			field_mount_type.field_type = ProtoField.FIELD_INT32;
 			field_mount_type.int32_value = (int)0;
 			mount_type = (int)0;
 		}

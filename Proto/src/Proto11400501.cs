@@ -17,7 +17,7 @@ public class Proto11400501:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 2; 
+		field.field_type= ProtoField.FIELD_INT64; 
 		field.int64_value = 0;
 		beast_id = 0;
 	}

@@ -21,11 +21,11 @@ public class Proto11400503:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 2; 
+		field.field_type= ProtoField.FIELD_INT64; 
 		field.int64_value = 0;
 		beast_id = 0;
 		field = m_field_list[1];
-		field.field_type= 7; 
+		field.field_type= ProtoField.FIELD_STRING; 
 		// Both the slot and the member reset to "" so that writing never sees a null name.
 		field.string_value = "";
 		beast_name = "";

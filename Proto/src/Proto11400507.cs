@@ -24,13 +24,13 @@ namespace Proto
         {   
             // field 1
             ProtoField field_1 = m_field_list[0];
-            field_1.field_type = 2;
+            field_1.field_type = ProtoField.FIELD_INT64;
             field_1.int64_value = 0;
             beast_id = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             auto_buy = 0;
         }

@@ -22,7 +22,7 @@ namespace Proto
             ProtoField field_1 = m_field_list[0];
             // Type code 2 marks a 64-bit slot; pairing it with int32_value would read or write the
             // wrong member.
-            field_1.field_type = 2;
+            field_1.field_type = ProtoField.FIELD_INT64;
             field_1.int64_value = 0;
             beast_id = 0;
         }

@@ -22,7 +22,7 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Type 2 makes the slot 64-bit, which matches the int64_value accessor used below.
-            field_1.field_type = 2;
+            field_1.field_type = ProtoField.FIELD_INT64;
             field_1.int64_value = 0;
             beast_id = 0;
         }

@@ -24,19 +24,19 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Only the first slot is type 2 (64-bit); the other two are type 1.
-            field_1.field_type = 2;
+            field_1.field_type = ProtoField.FIELD_INT64;
             field_1.int64_value = 0;
             beast_id = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             soul_type = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
-            field_3.field_type = 1;
+            field_3.field_type = ProtoField.FIELD_INT32;
             field_3.int32_value = 0;
             auto_buy = 0;
         }

@@ -25,19 +25,19 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Slot 0 is type 1 (32-bit); slots 1 and 2 are type 2 (64-bit), for the beast ids.
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             combine_flag = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 2;
+            field_2.field_type = ProtoField.FIELD_INT64;
             field_2.int64_value = 0;
             main_beast = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
-            field_3.field_type = 2;
+            field_3.field_type = ProtoField.FIELD_INT64;
             field_3.int64_value = 0;
             sub_beast = 0;
         }

@@ -24,19 +24,19 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Each slot is type 1, which matches the int32_value accessors used below.
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             item_id = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             pkg_type = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
-            field_3.field_type = 1;
+            field_3.field_type = ProtoField.FIELD_INT32;
             field_3.int32_value = 0;
             pkg_index = 0;
         }

@@ -26,19 +26,19 @@ namespace Proto
             ProtoField field_1 = m_field_list[0];
             // Type 1 matches the int32_value accessor used for this slot in Serialize and
             // Deserialize.
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             pkg_index = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             is_auto_buy = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
-            field_3.field_type = 1;
+            field_3.field_type = ProtoField.FIELD_INT32;
             field_3.int32_value = 0;
             is_batch_refine = 0;
         }

@@ -22,7 +22,7 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Type 1 makes the slot 32-bit, which matches the int32_value accessor used below.
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             pkg_index = 0;
         }

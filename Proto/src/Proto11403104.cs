@@ -30,7 +30,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_skill_id = m_field_list[0];
-			field_skill_id.field_type = 1;
+			field_skill_id.field_type = ProtoField.FIELD_INT32;
 			field_skill_id.int32_value = (int)0;
 			skill_id = (int)0;
 		}

@@ -30,7 +30,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_illus_class_id = m_field_list[0];
-			field_illus_class_id.field_type = 1;
+			field_illus_class_id.field_type = ProtoField.FIELD_INT32;
 			field_illus_class_id.int32_value = (int)0;
 			illus_class_id = (int)0;
 		}

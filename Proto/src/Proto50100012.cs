@@ -25,13 +25,13 @@ public class Proto50100012:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		shop_type = 0;
 		field = m_field_list[1];
 		// Type 108 marks a list of message objects, and field_type_name tells the reader which
 		// type to create.
-		field.field_type= 108; 
+		field.field_type= ProtoField.FIELD_LIST_STRUCT; 
 		field.field_type_name	= "ProtoShopItem";
 		if( shop_set != null && shop_set.Count >0) {
 			for (int i = 0; i < shop_set.Count; i++) {

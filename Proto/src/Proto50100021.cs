@@ -21,7 +21,7 @@ namespace Proto
 		public void reset ()
 		{
 			ProtoField field = m_field_list [0];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoMallList";
 			// Previous mall entries are disposed back to the pool before clearing, since reset
 			// also runs on every Deserialize.
@@ -37,15 +37,15 @@ namespace Proto
 				(field.object_value as System.Collections.IList).Clear ();
 			}
 			field = m_field_list [1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.activity_active = 0;
 			field = m_field_list [2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.left_time = 0;
 			field = m_field_list [3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.vip_lvl = 0;
 		}

@@ -21,7 +21,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoTeamer";
 			// Teamers go back to the pool before the list is cleared.
 			if(team_info !=null && team_info.Count > 0)

@@ -32,19 +32,19 @@ public class Proto50100507:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		last_copper = 0;
 		field = m_field_list[1];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		last_gold = 0;
 		field = m_field_list[2];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		fee_per = 0;
 		field = m_field_list[3];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		copper_fee_per = 0;
 	}

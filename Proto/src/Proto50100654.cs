@@ -22,11 +22,11 @@ namespace Proto
 				// The slot index is the field's position in the stream. Serialize and Deserialize
 				// rely on this same order.
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			flag_lvl = 0;
 				field = m_field_list[1];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			flag_exp = 0;
 		}

@@ -22,11 +22,11 @@ namespace Proto
 				// Slot order sets the stream order. Swapping the indexes would swap level and
 				// experience on the wire.
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			flag_lvl = 0;
 				field = m_field_list[1];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			flag_exp = 0;
 		}

@@ -20,12 +20,12 @@ namespace Proto
 		public void reset()
 		{
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			status = 0;
 				// worship_num uses type code 2, so it is set and read through int64_value.
 				field = m_field_list[1];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			worship_num = 0;
 		}

@@ -23,16 +23,16 @@ namespace Proto
 		public void reset()
 		{
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			player_rank = 0;
 				field = m_field_list[1];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			player_force = 0;
 				// Type code 108 with the item type name marks slot 2 as a list of pooled objects.
 				field = m_field_list[2];
-                field.field_type = 108;
+                field.field_type = ProtoField.FIELD_LIST_STRUCT;
                 field.field_type_name = "ProtoAreaRole";	
 			
                 // Old entries are disposed back to their pool before the list is cleared. Clearing

@@ -21,7 +21,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoMAttackLabel";
 			// Labels go back to the pool before clearing so reuse does not leak them.
 			if(mattack_label !=null && mattack_label.Count > 0)

@@ -24,7 +24,7 @@ namespace Proto
 		public void reset()
 		{
 				ProtoField field = m_field_list[0];
-                field.field_type = 108;
+                field.field_type = ProtoField.FIELD_LIST_STRUCT;
                 field.field_type_name = "ProtoLWarInfo";	
 			
                 // Old report entries are disposed back to their pool before the list is cleared.
@@ -48,7 +48,7 @@ namespace Proto
                     (field.object_value as IList).Clear();
                 }
 				field = m_field_list[1];
-                field.field_type = 108;
+                field.field_type = ProtoField.FIELD_LIST_STRUCT;
                 field.field_type_name = "ProtoLeagueRankInfo";	
 			
                 // Same cleanup for the league rank list. Its entries are disposed so they return
@@ -73,7 +73,7 @@ namespace Proto
 				// Slot 2 uses the same type name as slot 1, but type code 8 marks it as a single
 				// object rather than a list.
 				field = m_field_list[2];
-                field.field_type = 8;
+                field.field_type = ProtoField.FIELD_STRUCT;
                 field.field_type_name = "ProtoLeagueRankInfo";
                 // The current league entry is reset and reused. A new one is taken from the pool
                 // only when null.

@@ -21,12 +21,12 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.scene_id = 0;
         	
 				field = m_field_list[1];
-            field.field_type = 108;
+            field.field_type = ProtoField.FIELD_LIST_STRUCT;
             field.field_type_name = "ProtoTravelTeam";
             // Held teams are disposed back to the pool before the clear, so reset does not drop
             // them.

@@ -26,17 +26,17 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.scene_id = 0;
         	
 			field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.index = 0;
         	
 				field = m_field_list[2];
-            field.field_type = 108;
+            field.field_type = ProtoField.FIELD_LIST_STRUCT;
             field.field_type_name = "ProtoTeamer";
             // Teamers held from an earlier use are disposed back to the pool before the list is
             // cleared.
@@ -58,19 +58,19 @@ namespace Proto
                 list.Clear();
 			}
 			field = m_field_list[3];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.limit_force = 0;
         	
 			field = m_field_list[4];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.auto_start = 0;
         	
 			// secret is an int field here, set and read through int32_value like the other
 			// counters.
 			field = m_field_list[5];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.secret = 0;
         	

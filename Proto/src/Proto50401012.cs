@@ -23,7 +23,7 @@ namespace Proto
 				// Entries already in wb_info are disposed, so they go back to their pool before
 				// the list is emptied. The field's own list is then emptied or linked to wb_info.
 				ProtoField field = m_field_list[0];
-                field.field_type = 108;
+                field.field_type = ProtoField.FIELD_LIST_STRUCT;
                 field.field_type_name = "ProtoWorldBossInfo";	
 			
                 if (wb_info != null && wb_info.Count > 0)

@@ -28,7 +28,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.wait_time = 0;
         	
@@ -47,7 +47,7 @@ namespace Proto
                 list.Clear();
 			}
 			field = m_field_list[2];
-            field.field_type = 101;
+            field.field_type = ProtoField.FIELD_LIST_INT32;
             this.player_score_list.Clear();
             if (field.object_value == null) 
             {
@@ -61,22 +61,22 @@ namespace Proto
                 list.Clear();
 			}
 			field = m_field_list[3];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.rank_num = 0;
         	
 			field = m_field_list[4];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.right_num = 0;
         	
 			field = m_field_list[5];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.score_num = 0;
         	
 			field = m_field_list[6];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.next_num = 0;
         	

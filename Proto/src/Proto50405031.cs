@@ -32,39 +32,39 @@ namespace Proto
 		public void reset()
 		{
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			status = 0;
 				field = m_field_list[1];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			first_player_id = 0;
 				field = m_field_list[2];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			second_player_id = 0;
 				field = m_field_list[3];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			choose = 0;
 				field = m_field_list[4];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			type = 0;
 				// Type code 7 marks the string slots. They are reset to an empty string rather
 				// than null.
 				field = m_field_list[5];
-                field.field_type = 7;
+                field.field_type = ProtoField.FIELD_STRING;
                 field.string_value = "";
 			first_player_name = "";
 				field = m_field_list[6];
-                field.field_type = 7;
+                field.field_type = ProtoField.FIELD_STRING;
                 field.string_value = "";
 			second_player_name = "";
 				// For a single nested object, type code 8 is used with the type name the reader
 				// needs to build it.
 				field = m_field_list[7];
-                field.field_type = 8;
+                field.field_type = ProtoField.FIELD_STRUCT;
                 field.field_type_name = "ProtoCoord";
                 // The existing coord is reset and reused. A new one is taken from the pool only if
                 // the member is null.
@@ -78,7 +78,7 @@ namespace Proto
                 }
                 field.object_value = first_player_coord;
 				field = m_field_list[8];
-                field.field_type = 8;
+                field.field_type = ProtoField.FIELD_STRUCT;
                 field.field_type_name = "ProtoCoord";
                 if (second_player_coord != null)
                 {

@@ -22,11 +22,11 @@ namespace Proto
 				// The slot index is the stream position. Serialize and Deserialize must use the
 				// same index for each member.
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			status = 0;
 				field = m_field_list[1];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			choose = 0;
 		}

@@ -26,12 +26,12 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			player_id = 0;
 
 			field = m_field_list[1];
-			field.field_type = 8;
+			field.field_type = ProtoField.FIELD_STRUCT;
 			field.field_type_name = "ProtoCoord";
 			// A pooled instance keeps its coord and clears it in place, so reuse allocates nothing
 			// new.
@@ -46,7 +46,7 @@ namespace Proto
 			field.object_value = coord;
 
 			field = m_field_list[2];
-			field.field_type = 7;
+			field.field_type = ProtoField.FIELD_STRING;
 			field.string_value = "";
 			player_name = "";
 

@@ -22,23 +22,23 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.map_index = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.map_count = 0;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.state = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.coord_x = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.coord_y = 0;
 		}

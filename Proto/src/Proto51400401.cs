@@ -72,33 +72,33 @@ public class Proto51400401:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		mount_grade = 0;
 		field = m_field_list[1];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		hidden_flag = 0;
 		field = m_field_list[2];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		mount_shape = 0;
 		field = m_field_list[3];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		force = 0;
 		field = m_field_list[4];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		bless = 0;
 		field = m_field_list[5];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		left_time = 0;
 		field = m_field_list[6];
 		// Type 8 marks a single nested message object. The existing instance is reset and reused,
 		// so an allocation happens only when the reference is null.
-		field.field_type= 8; 
+		field.field_type= ProtoField.FIELD_STRUCT; 
 		field.field_type_name	= "ProtoFightPro";
 		if(prop != null) {
 			prop.reset();
@@ -107,19 +107,19 @@ public class Proto51400401:ProtoMessage,System.IDisposable , IObjectInPool {
 		}
 		field.object_value  = prop;
 		field = m_field_list[7];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		type = 0;
 		field = m_field_list[8];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		ability = 0;
 		field = m_field_list[9];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		growth = 0;
 		field = m_field_list[10];
-		field.field_type= 8; 
+		field.field_type= ProtoField.FIELD_STRUCT; 
 		field.field_type_name	= "ProtoFightPro";
 		if(temp != null) {
 			temp.reset();
@@ -128,7 +128,7 @@ public class Proto51400401:ProtoMessage,System.IDisposable , IObjectInPool {
 		}
 		field.object_value  = temp;
 		field = m_field_list[11];
-		field.field_type= 108; 
+		field.field_type= ProtoField.FIELD_LIST_STRUCT; 
 		field.field_type_name	= "ProtoSkill";
 		if( skill != null && skill.Count >0) {
 			for (int i = 0; i < skill.Count; i++) {
@@ -144,7 +144,7 @@ public class Proto51400401:ProtoMessage,System.IDisposable , IObjectInPool {
 			(field.object_value as IList).Clear();
 		}
 		field = m_field_list[12];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		act_shape = 0;
 	}

@@ -34,23 +34,23 @@ public class Proto51400402:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		eva_flag = 0;
 		field = m_field_list[1];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		mount_grade = 0;
 		field = m_field_list[2];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		bless = 0;
 		field = m_field_list[3];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		force = 0;
 		field = m_field_list[4];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		type = 0;
 	}

@@ -28,7 +28,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_type = m_field_list[0];
-			field_type.field_type = 1;
+			field_type.field_type = ProtoField.FIELD_INT32;
 			field_type.int32_value = (int)0;
 			type = (int)0;
 		}

@@ -21,7 +21,7 @@ public class Proto51400502:ProtoMessage,System.IDisposable , IObjectInPool {
 	public void reset(){
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type= 108; 
+		field.field_type= ProtoField.FIELD_LIST_STRUCT; 
 		field.field_type_name	= "ProtoBaseBeastInfo";
 		if( beast_set != null && beast_set.Count >0) {
 			for (int i = 0; i < beast_set.Count; i++) {

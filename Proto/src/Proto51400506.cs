@@ -23,11 +23,11 @@ public class Proto51400506:ProtoMessage,System.IDisposable , IObjectInPool {
 		field = m_field_list[0];
 		// Type 2 for the 64-bit id and type 1 for the state. Changing either one breaks the wire
 		// format.
-		field.field_type= 2; 
+		field.field_type= ProtoField.FIELD_INT64; 
 		field.int64_value = 0;
 		beast_id = 0;
 		field = m_field_list[1];
-		field.field_type= 1; 
+		field.field_type= ProtoField.FIELD_INT32; 
 		field.int32_value = 0;
 		beast_state = 0;
 	}

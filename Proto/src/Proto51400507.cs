@@ -27,19 +27,19 @@ namespace Proto
             ProtoField field_1 = m_field_list[0];
             // Type code 1 marks a 32-bit slot here; it has to agree with the int32_value accessor
             // used for the slot.
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             success_flag = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             change_value = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
-            field_3.field_type = 1;
+            field_3.field_type = ProtoField.FIELD_INT32;
             field_3.int32_value = 0;
             upgrade_flag = 0;
         }

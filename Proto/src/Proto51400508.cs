@@ -25,26 +25,26 @@ namespace Proto
         {   
             // field 1
             ProtoField field_1 = m_field_list[0];
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             growth_level = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             growth_value = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
             // Only the third slot is 64-bit (type 2); the other three are 32-bit (type 1).
-            field_3.field_type = 2;
+            field_3.field_type = ProtoField.FIELD_INT64;
             field_3.int64_value = 0;
             beast_id = 0;
 
             // field 4
             ProtoField field_4 = m_field_list[3];
-            field_4.field_type = 1;
+            field_4.field_type = ProtoField.FIELD_INT32;
             field_4.int32_value = 0;
             force = 0;
         }

@@ -26,7 +26,7 @@ namespace Proto
             ProtoField field_1 = m_field_list[0];
             // Type 108 with the element type name lets the base class build ProtoBeastSkill items
             // while reading.
-            field_1.field_type = 108;
+            field_1.field_type = ProtoField.FIELD_LIST_STRUCT;
             field_1.field_type_name = "ProtoBeastSkill";
             // Each skill is disposed before the list is cleared, so pooled skills go back to the
             // pool and do not pile up.
@@ -51,7 +51,7 @@ namespace Proto
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 2;
+            field_2.field_type = ProtoField.FIELD_INT64;
             field_2.int64_value = 0;
             beast_id = 0;
         }

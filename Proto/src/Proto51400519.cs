@@ -31,37 +31,37 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Slots 0 to 5 and 7 are 32-bit (type 1); only slot 6, beast_id, is 64-bit (type 2).
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             sky_soul = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             sky_value = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
-            field_3.field_type = 1;
+            field_3.field_type = ProtoField.FIELD_INT32;
             field_3.int32_value = 0;
             earth_soul = 0;
 
             // field 4
             ProtoField field_4 = m_field_list[3];
-            field_4.field_type = 1;
+            field_4.field_type = ProtoField.FIELD_INT32;
             field_4.int32_value = 0;
             earth_value = 0;
 
             // field 5
             ProtoField field_5 = m_field_list[4];
-            field_5.field_type = 1;
+            field_5.field_type = ProtoField.FIELD_INT32;
             field_5.int32_value = 0;
             life_soul = 0;
 
             // field 6
             ProtoField field_6 = m_field_list[5];
-            field_6.field_type = 1;
+            field_6.field_type = ProtoField.FIELD_INT32;
             field_6.int32_value = 0;
             life_value = 0;
 
@@ -69,13 +69,13 @@ namespace Proto
             ProtoField field_7 = m_field_list[6];
             // The one 64-bit slot; it must be read and written through int64_value, or the id is
             // cut short.
-            field_7.field_type = 2;
+            field_7.field_type = ProtoField.FIELD_INT64;
             field_7.int64_value = 0;
             beast_id = 0;
 
             // field 8
             ProtoField field_8 = m_field_list[7];
-            field_8.field_type = 1;
+            field_8.field_type = ProtoField.FIELD_INT32;
             field_8.int32_value = 0;
             force = 0;
         }

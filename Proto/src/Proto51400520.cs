@@ -26,25 +26,25 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Each slot is type 1, which matches the int32_value accessors in both directions.
-            field_1.field_type = 1;
+            field_1.field_type = ProtoField.FIELD_INT32;
             field_1.int32_value = 0;
             soul_type = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             refine_flag = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
-            field_3.field_type = 1;
+            field_3.field_type = ProtoField.FIELD_INT32;
             field_3.int32_value = 0;
             refine_value = 0;
 
             // field 4
             ProtoField field_4 = m_field_list[3];
-            field_4.field_type = 1;
+            field_4.field_type = ProtoField.FIELD_INT32;
             field_4.int32_value = 0;
             upgrade_flag = 0;
         }

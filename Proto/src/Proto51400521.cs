@@ -41,20 +41,20 @@ namespace Proto
             // field 1
             ProtoField field_1 = m_field_list[0];
             // Slot 0 is 64-bit (type 2), for the beast id; the rest are 32-bit except slot 2.
-            field_1.field_type = 2;
+            field_1.field_type = ProtoField.FIELD_INT64;
             field_1.int64_value = 0;
             main_beast = 0;
 
             // field 2
             ProtoField field_2 = m_field_list[1];
-            field_2.field_type = 1;
+            field_2.field_type = ProtoField.FIELD_INT32;
             field_2.int32_value = 0;
             beast_sort = 0;
 
             // field 3
             ProtoField field_3 = m_field_list[2];
             // Type 7 marks the string slot, read and written through string_value.
-            field_3.field_type = 7;
+            field_3.field_type = ProtoField.FIELD_STRING;
             // Both the slot and the field go back to an empty string, so neither is null after
             // reset.
             field_3.string_value = "";
@@ -62,67 +62,67 @@ namespace Proto
 
             // field 4
             ProtoField field_4 = m_field_list[3];
-            field_4.field_type = 1;
+            field_4.field_type = ProtoField.FIELD_INT32;
             field_4.int32_value = 0;
             ability = 0;
 
             // field 5
             ProtoField field_5 = m_field_list[4];
-            field_5.field_type = 1;
+            field_5.field_type = ProtoField.FIELD_INT32;
             field_5.int32_value = 0;
             growth_lvl = 0;
 
             // field 6
             ProtoField field_6 = m_field_list[5];
-            field_6.field_type = 1;
+            field_6.field_type = ProtoField.FIELD_INT32;
             field_6.int32_value = 0;
             sky_soul = 0;
 
             // field 7
             ProtoField field_7 = m_field_list[6];
-            field_7.field_type = 1;
+            field_7.field_type = ProtoField.FIELD_INT32;
             field_7.int32_value = 0;
             earth_soul = 0;
 
             // field 8
             ProtoField field_8 = m_field_list[7];
-            field_8.field_type = 1;
+            field_8.field_type = ProtoField.FIELD_INT32;
             field_8.int32_value = 0;
             life_soul = 0;
 
             // field 9
             ProtoField field_9 = m_field_list[8];
-            field_9.field_type = 1;
+            field_9.field_type = ProtoField.FIELD_INT32;
             field_9.int32_value = 0;
             attack = 0;
 
             // field 10
             ProtoField field_10 = m_field_list[9];
-            field_10.field_type = 1;
+            field_10.field_type = ProtoField.FIELD_INT32;
             field_10.int32_value = 0;
             hit = 0;
 
             // field 11
             ProtoField field_11 = m_field_list[10];
-            field_11.field_type = 1;
+            field_11.field_type = ProtoField.FIELD_INT32;
             field_11.int32_value = 0;
             crit = 0;
 
             // field 12
             ProtoField field_12 = m_field_list[11];
-            field_12.field_type = 1;
+            field_12.field_type = ProtoField.FIELD_INT32;
             field_12.int32_value = 0;
             force = 0;
 
             // field 13
             ProtoField field_13 = m_field_list[12];
-            field_13.field_type = 1;
+            field_13.field_type = ProtoField.FIELD_INT32;
             field_13.int32_value = 0;
             conbine_value = 0;
 
             // field 14
             ProtoField field_14 = m_field_list[13];
-            field_14.field_type = 1;
+            field_14.field_type = ProtoField.FIELD_INT32;
             field_14.int32_value = 0;
             total_value = 0;
         }

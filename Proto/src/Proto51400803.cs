@@ -28,19 +28,19 @@ namespace Proto
 		public void reset ()
 		{
 			ProtoField field = m_field_list [0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.flag = 0;
 			field = m_field_list [1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.reward_type = 0;
 			field = m_field_list [2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.vip_type = 0;
 			field = m_field_list [3];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoVipGift";
 			// Gifts from the previous use go back to their pool before the list is cleared.
 			if (this.reward_list!=null && this.reward_list.Count>0) {
@@ -55,7 +55,7 @@ namespace Proto
 				(field.object_value as System.Collections.IList).Clear ();
 			}
 			field = m_field_list [4];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoVipGift";
 			if (this.weekly_list!=null && this.weekly_list.Count>0) {
 				for (int i=0; i<this.weekly_list.Count; i++) {
@@ -69,7 +69,7 @@ namespace Proto
 				(field.object_value as System.Collections.IList).Clear ();
 			}
 			field = m_field_list [5];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.weekly_reward = 0;
 		}

@@ -35,39 +35,39 @@ namespace Proto
 		public void reset ()
 		{
 			ProtoField field = m_field_list [0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.vip_type = 0;
 			field = m_field_list [1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.isHaveGift = 0;
 			field = m_field_list [2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.free_divine_reset = 0;
 			field = m_field_list [3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.free_transfer = 0;
 			field = m_field_list [4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.free_divine_get = 0;
 			field = m_field_list [5];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.free_dg_pro_cool = 0;
 			field = m_field_list [6];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.need_gold = 0;
 			field = m_field_list [7];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.gold = 0;
 			field = m_field_list [8];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoItem";
 			// Pooled elements are returned to their pools before the list is emptied, so a reused
 			// message never keeps items from its previous use.
@@ -85,7 +85,7 @@ namespace Proto
 				(field.object_value as System.Collections.IList).Clear ();
 			}
 			field = m_field_list [9];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoVipGift";
 			if (this.vip_gift!=null && this.vip_gift.Count>0) {
 				for (int i=0; i<this.vip_gift.Count; i++) {
@@ -99,7 +99,7 @@ namespace Proto
 				(field.object_value as System.Collections.IList).Clear ();
 			}
 			field = m_field_list [10];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoVipGift";
 			if (this.vip_weekly_gift!=null && this.vip_weekly_gift.Count>0) {
 				for (int i=0; i<this.vip_weekly_gift.Count; i++) {
@@ -113,20 +113,20 @@ namespace Proto
 				(field.object_value as System.Collections.IList).Clear ();
 			}
 			field = m_field_list [11];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.free_relive_times = 0;
 			field = m_field_list [12];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.weekly_reward = 0;
 			field = m_field_list [13];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.level_reward = 0;
 			// Type 101 slots hold plain ints, so the list is cleared without disposing anything.
 			field = m_field_list [14];
-			field.field_type = 101;
+			field.field_type = ProtoField.FIELD_LIST_INT32;
 			this.reward_list.Clear ();
 			if (field.object_value == null) {
 				field.object_value = this.reward_list;

@@ -27,7 +27,7 @@ namespace Proto
 		{
 			ProtoField protoField = this.m_field_list[0];
 			// Type 101 marks a list of 32-bit ints; 1 is a 32-bit int and 2 a 64-bit int.
-			protoField.field_type = 101UL;
+			protoField.field_type = ProtoField.FIELD_LIST_INT32;
 			this.config_item_id.Clear();
 			// After Deserialize nulls the slot, this rebinds it to the current list; otherwise the
 			// list still held by the slot is emptied.
@@ -40,27 +40,27 @@ namespace Proto
 				(protoField.object_value as System.Collections.IList).Clear();
 			}
 			protoField = this.m_field_list[1];
-			protoField.field_type = 2UL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.left_time = 0L;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.stage = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.received_mark = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.pre_stage = 0;
 			protoField = this.m_field_list[5];
-			protoField.field_type = 2UL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.login_time = 0L;
 			protoField = this.m_field_list[6];
-			protoField.field_type = 101UL;
+			protoField.field_type = ProtoField.FIELD_LIST_INT32;
 			this.award_list.Clear();
 			if (protoField.object_value == null)
 			{

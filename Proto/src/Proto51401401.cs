@@ -22,27 +22,27 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.award_index = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.check_in_point = 0;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.has_award = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.has_total_award = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.check_total_index = 0;
 			protoField = this.m_field_list[5];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.charge_money = 0;
 		}

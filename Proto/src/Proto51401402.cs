@@ -17,11 +17,11 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.status = 0;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.check_in_point = 0;
 		}

@@ -36,7 +36,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_prop_list = m_field_list[0];
-			field_prop_list.field_type = 8;
+			field_prop_list.field_type = ProtoField.FIELD_STRUCT;
 			field_prop_list.field_type_name = "ProtoFightPro";
 			// The existing object is reset in place. A new one is only made if an earlier
 			// Deserialize left prop_list null.
@@ -47,7 +47,7 @@ namespace Proto
 			}
 			field_prop_list.object_value = prop_list;
 			ProtoField field_illus_list = m_field_list[1];
-			field_illus_list.field_type = 108;
+			field_illus_list.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field_illus_list.field_type_name = "Illustrations";
 			// Entries are returned to the pool before the list is cleared, so callers must not
 			// hold Illustrations taken from an earlier message after this reset.
@@ -65,7 +65,7 @@ namespace Proto
 				(field_illus_list.object_value as IList).Clear();
 			}
 			ProtoField field_illus_group_list = m_field_list[2];
-			field_illus_group_list.field_type = 101;
+			field_illus_group_list.field_type = ProtoField.FIELD_LIST_INT32;
 			illus_group_list.Clear();
 			if (field_illus_group_list.object_value == null) {
 				field_illus_group_list.object_value = illus_group_list;

@@ -32,11 +32,11 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_illus_class_id = m_field_list[0];
-			field_illus_class_id.field_type = 1;
+			field_illus_class_id.field_type = ProtoField.FIELD_INT32;
 			field_illus_class_id.int32_value = (int)0;
 			illus_class_id = (int)0;
 			ProtoField field_illus_group_list = m_field_list[1];
-			field_illus_group_list.field_type = 108;
+			field_illus_group_list.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field_illus_group_list.field_type_name = "Illus_group";
 			// Pooled Illus_group entries are returned before the list is cleared. References kept
 			// from the previous message become invalid after this point.
@@ -54,7 +54,7 @@ namespace Proto
 				(field_illus_group_list.object_value as IList).Clear();
 			}
 			ProtoField field_illus_list = m_field_list[2];
-			field_illus_list.field_type = 108;
+			field_illus_list.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field_illus_list.field_type_name = "Illustrations";
 			// Same rule as for the groups: Illustrations entries are returned to the pool, then
 			// the list is emptied.

@@ -30,11 +30,11 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_illus_id = m_field_list[0];
-			field_illus_id.field_type = 1;
+			field_illus_id.field_type = ProtoField.FIELD_INT32;
 			field_illus_id.int32_value = (int)0;
 			illus_id = (int)0;
 			ProtoField field_illus_info = m_field_list[1];
-			field_illus_info.field_type = 8;
+			field_illus_info.field_type = ProtoField.FIELD_STRUCT;
 			field_illus_info.field_type_name = "Illustrations";
 			// A new object is made only when a previous Deserialize left illus_info null.
 			if (illus_info != null) {

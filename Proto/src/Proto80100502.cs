@@ -26,32 +26,32 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.camp_rank = 0;
         	
 			field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.self_rank = 0;
         	
 			field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.self_kill = 0;
         	
 			field = m_field_list[3];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.self_reward = 0;
         	
 			field = m_field_list[4];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.camp_reward = 0;
         	
 				field = m_field_list[5];
-            field.field_type = 108;
+            field.field_type = ProtoField.FIELD_LIST_STRUCT;
             field.field_type_name = "ProtoSMBattleRankRec";
             // Each held record is disposed back to the pool before the list is cleared, so reset
             // returns the records instead of dropping them.

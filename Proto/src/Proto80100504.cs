@@ -25,12 +25,12 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			flag = 0;
 
 			field = m_field_list[1];
-			field.field_type = 8;
+			field.field_type = ProtoField.FIELD_STRUCT;
 			field.field_type_name = "ProtoLMRole";
 			// Existing roles are reset in place so a pooled message keeps its role objects.
 			if(first != null)
@@ -44,7 +44,7 @@ namespace Proto
 			field.object_value = first;
 
 			field = m_field_list[2];
-			field.field_type = 8;
+			field.field_type = ProtoField.FIELD_STRUCT;
 			field.field_type_name = "ProtoLMRole";
 			// The second role is handled the same way as the first; the slot points at this
 			// message's instance.
@@ -59,7 +59,7 @@ namespace Proto
 			field.object_value = second;
 
 			field = m_field_list[3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			left_time = 0;
 

@@ -28,28 +28,28 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			flag = 0;
 
 			field = m_field_list[1];
-			field.field_type = 7;
+			field.field_type = ProtoField.FIELD_STRING;
 			field.string_value = "";
 			// The name resets to empty, never null, so Serialize always has a string.
 			name = "";
 
 			field = m_field_list[2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			stage = 0;
 
 			field = m_field_list[3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			score = 0;
 
 			field = m_field_list[4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			reward_id = 0;
 

@@ -20,7 +20,7 @@ namespace Proto
 		public void reset()
 		{
 				ProtoField field = m_field_list[0];
-                field.field_type = 8;
+                field.field_type = ProtoField.FIELD_STRUCT;
                 field.field_type_name = "ProtoSkill";
                 // The current skill is reset and reused. A new one is taken from the pool only
                 // when the member is null.

@@ -29,23 +29,23 @@ namespace Proto
 		{
 			ProtoField protoField = this.m_field_list[0];
 			// Slot 0 is 64-bit for drop_id; the other scalars are 32-bit.
-			protoField.field_type = 2UL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.drop_id = 0L;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.drop_type = 0;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.item_id = 0;
 			protoField = this.m_field_list[3];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.pixel_x = 0;
 			protoField = this.m_field_list[4];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.pixel_y = 0;
 			protoField = this.m_field_list[5];
@@ -63,15 +63,15 @@ namespace Proto
 				(protoField.object_value as System.Collections.IList).Clear();
 			}
 			protoField = this.m_field_list[6];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.no_auto_pickup = 0;
 			protoField = this.m_field_list[7];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.amount = 0;
 			protoField = this.m_field_list[8];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.left_protect_sec = 0;
 			protoField = this.m_field_list[9];

@@ -24,7 +24,7 @@ namespace Proto
 		public void reset ()
 		{
 			ProtoField field = m_field_list [0];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoTeamer";
 			// Team members from the previous use go back to their pool before the list is cleared.
 			if (this.teamer_set!=null && this.teamer_set.Count>0) {
@@ -41,23 +41,23 @@ namespace Proto
 				(field.object_value as System.Collections.IList).Clear ();
 			}
 			field = m_field_list [1];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			this.leader_id = 0;
 			field = m_field_list [2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.team_state = 0;
 			field = m_field_list [3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.no_team = 0;
 			field = m_field_list [4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.auto_invite = 0;
 			field = m_field_list [5];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			this.auto_accept = 0;
 		}

@@ -16,7 +16,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 2UL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.role_id = 0L;
 		}

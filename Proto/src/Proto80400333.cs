@@ -20,7 +20,7 @@ namespace Proto
 			ProtoField protoField = this.m_field_list[0];
 			// Type 108 marks a list of messages; the type name tells the reader which class to
 			// build for each element.
-			protoField.field_type = 108UL;
+			protoField.field_type = ProtoField.FIELD_LIST_STRUCT;
 			protoField.field_type_name = "ProtoLeagueFighter";
 			// Elements go back to their pool before the list is cleared, so reset must not run
 			// while other code still holds them.

@@ -30,13 +30,13 @@ namespace Proto
 		public void reset()
 		{
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			space_id = 0;
 				field = m_field_list[1];
                 // Type code 101 marks the int list. It holds plain ints, so there is nothing to
                 // dispose, only clear.
-                field.field_type = 101;
+                field.field_type = ProtoField.FIELD_LIST_INT32;
 				total_space.Clear();
                 // On first use the field shares total_space. Later only the list in the field is
                 // emptied.
@@ -49,36 +49,36 @@ namespace Proto
                     (field.object_value as IList).Clear();
                 }
 				field = m_field_list[2];
-                field.field_type = 2;
+                field.field_type = ProtoField.FIELD_INT64;
                 field.int64_value = 0;
 			boss_id = 0;
 				field = m_field_list[3];
-                field.field_type = 7;
+                field.field_type = ProtoField.FIELD_STRING;
                 field.string_value = "";
 			boss_name = "";
 				// Type code 6 marks the double slots, which are set and read through double_value.
 				field = m_field_list[4];
-                field.field_type = 6;
+                field.field_type = ProtoField.FIELD_DOUBLE;
                 field.double_value = 0;
 			total_blood = 0;
 				field = m_field_list[5];
-                field.field_type = 6;
+                field.field_type = ProtoField.FIELD_DOUBLE;
                 field.double_value = 0;
 			boss_blood = 0;
 				field = m_field_list[6];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			my_score = 0;
 				field = m_field_list[7];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			league_score = 0;
 				field = m_field_list[8];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			league_rank = 0;
 				field = m_field_list[9];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			left_time = 0;
 		}

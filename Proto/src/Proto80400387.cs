@@ -26,23 +26,23 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 7;
+			field.field_type = ProtoField.FIELD_STRING;
 			field.string_value = "";
 			// Both the slot and the public field are reset so Serialize never sends stale text.
 			leader_name = "";
 
 			field = m_field_list[1];
-			field.field_type = 7;
+			field.field_type = ProtoField.FIELD_STRING;
 			field.string_value = "";
 			impeach_name = "";
 
 			field = m_field_list[2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			need_num = 0;
 
 			field = m_field_list[3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			now_num = 0;
 

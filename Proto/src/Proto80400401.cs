@@ -21,21 +21,21 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField protoField = this.m_field_list[0];
-			protoField.field_type = 2UL;
+			protoField.field_type = ProtoField.FIELD_INT64;
 			protoField.int64_value = 0L;
 			this.fighter_id = 0L;
 			protoField = this.m_field_list[1];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.blood = 0;
 			protoField = this.m_field_list[2];
-			protoField.field_type = 1UL;
+			protoField.field_type = ProtoField.FIELD_INT32;
 			protoField.int32_value = 0;
 			this.max_blood = 0;
 			protoField = this.m_field_list[3];
 			// Type 108 with a type name tells the reader to build ProtoPairObj instances for each
 			// list element.
-			protoField.field_type = 108UL;
+			protoField.field_type = ProtoField.FIELD_LIST_STRUCT;
 			protoField.field_type_name = "ProtoPairObj";
 			// Elements return to their pool before clearing, so nothing outside may keep
 			// references to them across a reset or Deserialize.

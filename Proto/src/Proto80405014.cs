@@ -52,17 +52,17 @@ namespace Proto
                 list.Clear();
 			}
 			field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.player_rank = 0;
         	
 			field = m_field_list[3];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.player_right_num = 0;
         	
 			field = m_field_list[4];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.player_score_num = 0;
         	

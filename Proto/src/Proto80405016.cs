@@ -25,7 +25,7 @@ namespace Proto
 			// top_player sits in slot 0 although it is declared last. All three methods must keep
 			// that order.
 			ProtoField field = m_field_list[0];
-            field.field_type = 8;
+            field.field_type = ProtoField.FIELD_STRUCT;
             field.field_type_name = "ProtoCoord";
 			// A null top_player, as after a read whose slot held no ProtoCoord, is replaced from
 			// the factory so that the slot gets a coordinate again.
@@ -39,12 +39,12 @@ namespace Proto
 			}
 			field.object_value = this.top_player;
 			field = m_field_list[1];
-            field.field_type = 2;
+            field.field_type = ProtoField.FIELD_INT64;
             field.int64_value = 0;
             this.player_id = 0;
         	
 			field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             this.player_rank = 0;
         	

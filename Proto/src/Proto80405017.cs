@@ -27,27 +27,27 @@ namespace Proto
 				// The slot order shown here is the wire order. Reordering the members without
 				// their indexes changes nothing on the wire.
 				ProtoField field = m_field_list[0];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			first_npc = 0;
 				field = m_field_list[1];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			second_npc = 0;
 				field = m_field_list[2];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			third_npc = 0;
 				field = m_field_list[3];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			status = 0;
 				field = m_field_list[4];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			award_id = 0;
 				field = m_field_list[5];
-                field.field_type = 1;
+                field.field_type = ProtoField.FIELD_INT32;
                 field.int32_value = 0;
 			is_right = 0;
 		}

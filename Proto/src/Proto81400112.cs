@@ -23,7 +23,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoLScoreInfo";
 			// Entries go back to the pool before the list is emptied.
 			if(rank_list !=null && rank_list.Count > 0)
@@ -46,7 +46,7 @@ namespace Proto
 			}
 
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			script_id = 0;
 

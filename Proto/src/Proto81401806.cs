@@ -30,27 +30,27 @@ namespace Proto
 		{
 			// Slot 0 is int64 because left_min is a long; the rest are int32.
 			ProtoField field = m_field_list[0];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			left_min = 0;
 
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			buy_time = 0;
 
 			field = m_field_list[2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			buy_money = 0;
 
 			field = m_field_list[3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			reward_id = 0;
 
 			field = m_field_list[4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			show_icon = 0;
 

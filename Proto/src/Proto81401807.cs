@@ -34,17 +34,17 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			left_time = 0;
 
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			index = 0;
 
 			field = m_field_list[2];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoPairObj";
 			// Each element is Dispose'd back to the pool before the list is cleared, so reset
 			// never leaks pooled pairs.
@@ -68,7 +68,7 @@ namespace Proto
 			}
 
 			field = m_field_list[3];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoPairObj";
 			// The vip list follows the same dispose, clear and share steps as the normal list.
 			if(vip_list !=null && vip_list.Count > 0)
@@ -89,17 +89,17 @@ namespace Proto
 			}
 
 			field = m_field_list[4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			is_draw = 0;
 
 			field = m_field_list[5];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			vip_level = 0;
 
 			field = m_field_list[6];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			show_icon = 0;
 

@@ -29,7 +29,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_hidden_set = m_field_list[0];
-			field_hidden_set.field_type = 101;
+			field_hidden_set.field_type = ProtoField.FIELD_LIST_INT32;
 			// The field list is cleared so a recycled instance starts empty.
 			hidden_set.Clear();
 			// On the first reset the field shares the hidden_set list itself. Later resets clear

@@ -33,11 +33,11 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field_illus_class_id = m_field_list[0];
-			field_illus_class_id.field_type = 1;
+			field_illus_class_id.field_type = ProtoField.FIELD_INT32;
 			field_illus_class_id.int32_value = (int)0;
 			illus_class_id = (int)0;
 			ProtoField field_illus_group_list = m_field_list[1];
-			field_illus_group_list.field_type = 108;
+			field_illus_group_list.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field_illus_group_list.field_type_name = "Illus_group";
 			// Group entries are returned to the pool before the list is cleared. Anything kept
 			// from the previous message is invalid after this.
@@ -55,7 +55,7 @@ namespace Proto
 				(field_illus_group_list.object_value as IList).Clear();
 			}
 			ProtoField field_illus_list = m_field_list[2];
-			field_illus_list.field_type = 108;
+			field_illus_list.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field_illus_list.field_type_name = "Illustrations";
 			// Illustrations entries are likewise recycled before the list is cleared.
 			if (illus_list != null && illus_list.Count > 0) {
@@ -71,7 +71,7 @@ namespace Proto
 				(field_illus_list.object_value as IList).Clear();
 			}
 			ProtoField field_prop_list = m_field_list[3];
-			field_prop_list.field_type = 8;
+			field_prop_list.field_type = ProtoField.FIELD_STRUCT;
 			field_prop_list.field_type_name = "ProtoFightPro";
 			// prop_list is reset in place. The factory is used only if an earlier Deserialize left
 			// it null.

@@ -208,12 +208,5 @@ namespace Proto
         }
     }
 
-    public enum ProtoFieldType
-    {
-        INT32 = 1,
-        INT64 = 2,
-        STRING = 7,
-        OBJECT = 8,
-        OBJECT_LIST = 108,
-    }
+
 }

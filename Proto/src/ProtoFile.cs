@@ -25,7 +25,7 @@ namespace Proto
 			// Type code 1 is paired with int32_value throughout. Keep the code and the value slot
 			// in step when changing a field's type.
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			left_sec = 0;
 		}
@@ -66,7 +66,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			floor = 0;
 		}
@@ -113,47 +113,47 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			cur_floor = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			my_rank = 0;
 			field = m_field_list[2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			my_exploit = 0;
 			field = m_field_list[3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			total_kill = 0;
 			field = m_field_list[4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			cur_kill_player = 0;
 			field = m_field_list[5];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			floor_kill_player = 0;
 			field = m_field_list[6];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			cur_bekill_amount = 0;
 			field = m_field_list[7];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			bekill_amount = 0;
 			field = m_field_list[8];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			per_sec = 0;
 			field = m_field_list[9];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			per_exploit = 0;
 			field = m_field_list[10];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			left_tick = 0;
 		}
@@ -228,7 +228,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			is_fresh = 0;
 		}
@@ -268,13 +268,13 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			my_rank = 0;
 			field = m_field_list[1];
 			// Code 108 marks a list of the message type named in field_type_name. The name must
 			// match the element class, or the list will not decode into ProtoPeakWarRank items.
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoPeakWarRank";
 			// Each element goes back to its pool before the list is emptied. Clearing alone would
 			// drop the elements without recycling them.
@@ -349,7 +349,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			act_index = 0;
 		}
@@ -389,7 +389,7 @@ namespace Proto
 		{
 			ProtoField field = m_field_list[0];
 			// Code 8 marks a single nested message of the class named on the next line.
-			field.field_type = 8;
+			field.field_type = ProtoField.FIELD_STRUCT;
 			field.field_type_name = "PActTypeItem";
 			// A pooled instance reuses its existing nested item. A null one, which Deserialize can
 			// leave behind, is replaced with a fresh pooled instance.
@@ -448,15 +448,15 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			act_index = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			reward_index = 0;
 			field = m_field_list[2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			reward_num = 0;
 		}
@@ -504,13 +504,13 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			act_index = 0;
 			field = m_field_list[1];
 			// Same list handling as in the rank message: code 108 with the element class name
 			// ProtoPairObj.
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoPairObj";
 			if (reward_info != null && reward_info.Count > 0)
 			{
@@ -578,15 +578,15 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			state = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			effect = 0;
 			field = m_field_list[2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			index = 0;
 		}
@@ -629,7 +629,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			space_id = 0;
 		}
@@ -664,7 +664,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			page_index = 0;
 		}
@@ -704,15 +704,15 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			page_index = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			total_page = 0;
 			field = m_field_list[2];
-			field.field_type = 108;
+			field.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field.field_type_name = "ProtoLeagueItem";
 			if (league_set != null && league_set.Count > 0)
 			{
@@ -784,7 +784,7 @@ namespace Proto
 			ProtoField field = m_field_list[0];
 			// Code 2 is paired with int64_value. The id needs the full 64-bit range, so it must
 			// not be narrowed to int32.
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			league_id = 0;
 		}
@@ -819,7 +819,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			role_id = 0;
 		}
@@ -854,7 +854,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			same_flag = 0;
 		}
@@ -890,11 +890,11 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			buy_type = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			activity_id = 0;
 		}
@@ -933,7 +933,7 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			type = 0;
 		}
@@ -975,24 +975,24 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			ai_id = 0;
 			field = m_field_list[1];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			start_tick = 0;
 			field = m_field_list[2];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 			field.int64_value = 0;
 			player_id = 0;
 			field = m_field_list[3];
 			// Code 7 is paired with string_value.
-			field.field_type = 7;
+			field.field_type = ProtoField.FIELD_STRING;
 			field.string_value = "";
 			player_name = "";
 			field = m_field_list[4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			type = 0;
 		}
@@ -1059,39 +1059,39 @@ namespace Proto
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 field.int32_value = 0;
 			escort_times = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 field.int32_value = 0;
 			rob_times = 0;
 			field = m_field_list[2];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 field.int32_value = 0;
 			protect_times = 0;
 			field = m_field_list[3];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 field.int32_value = 0;
 			wish_times = 0;
 			field = m_field_list[4];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 field.int32_value = 0;
 			convoy_exp = 0;
 			field = m_field_list[5];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 field.int32_value = 0;
 			cur_level = 0;
 			field = m_field_list[6];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 field.int32_value = 0;
 			time_limit = 0;
 			field = m_field_list[7];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 field.int64_value = 0;
 			start_tick = 0;
 			field = m_field_list[8];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 field.int64_value = 0;
 			ai_id = 0;
 			field = m_field_list[9];
@@ -1120,19 +1120,19 @@ field.int64_value = 0;
 				(field.object_value as System.Collections.IList).Clear();
 			}
 			field = m_field_list[11];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 field.int64_value = 0;
 			protect_player_id = 0;
 			field = m_field_list[12];
-			field.field_type = 7;
+			field.field_type = ProtoField.FIELD_STRING;
 field.string_value = "";
 			protect_player_name = "";
 			field = m_field_list[13];
-			field.field_type = 2;
+			field.field_type = ProtoField.FIELD_INT64;
 field.int64_value = 0;
 			stop_protect_id = 0;
 			field = m_field_list[14];
-			field.field_type = 7;
+			field.field_type = ProtoField.FIELD_STRING;
 field.string_value = "";
 			stop_protect_name = "";
 		}
@@ -1232,11 +1232,11 @@ protect_id_list = (field.object_value as System.Collections.Generic.List<System.
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			cur_progress = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			left_time = 0;
 		}
@@ -1280,11 +1280,11 @@ protect_id_list = (field.object_value as System.Collections.Generic.List<System.
 		public void reset()
 		{
 			ProtoField field = m_field_list[0];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			draw_times = 0;
 			field = m_field_list[1];
-			field.field_type = 1;
+			field.field_type = ProtoField.FIELD_INT32;
 			field.int32_value = 0;
 			activity_id = 0;
 		}

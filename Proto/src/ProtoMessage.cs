@@ -73,12 +73,6 @@ namespace Proto
     /// </summary>
     public abstract class ProtoMessage
     {
-        public const UInt64 proto_type_int32 = ProtoField.FIELD_INT32;
-        public const UInt64 proto_type_int64 = ProtoField.FIELD_INT64;
-        public const UInt64 proto_type_struct = ProtoField.FIELD_STRUCT;
-        public const UInt64 proto_type_int32_repeated = ProtoField.FIELD_LIST_INT32;
-        public const UInt64 proto_type_struct_repeated = ProtoField.FIELD_LIST_STRUCT;
-
         protected UInt64 m_field_size;
         protected ProtoField[] m_field_list;
 

@@ -33,15 +33,15 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             // Type 1 pairs with int32_value, 2 with int64_value, 7 with string_value and 8 with a
             // nested message in object_value named by field_type_name.
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             index = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             slot_id = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 8;
+            _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoItem";
             // item is null only after a Deserialize that found no ProtoItem; otherwise the
             // existing instance is reused in place rather than reallocated.
@@ -56,31 +56,31 @@ namespace Proto
             // The slot must point at the live item again, because Deserialize leaves it null.
             _field.object_value = item;
             _field = m_field_list[3];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             is_precious = (int)0;
             _field = m_field_list[4];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             pre_cost = (int)0;
             _field = m_field_list[5];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             now_cost = (int)0;
             _field = m_field_list[6];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             person_limit = (int)0;
             _field = m_field_list[7];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             server_limit = (int)0;
             _field = m_field_list[8];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             person_left_limit = (int)0;
             _field = m_field_list[9];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             server_left_limit = (int)0;
         }
@@ -164,23 +164,23 @@ namespace Proto
         public void reset()
         {
             ProtoField _field = m_field_list[0];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             amount = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             get_time = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             item_id = (int)0;
             _field = m_field_list[3];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             item_bind = (int)0;
             _field = m_field_list[4];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             reward_mult = (int)0;
         }
@@ -234,17 +234,17 @@ namespace Proto
         public void reset()
         {
             ProtoField _field = m_field_list[0];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             time_point = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             time_point_tick = (int)0;
             _field = m_field_list[2];
             // 108 pairs with a list of nested messages whose element type is given by
             // field_type_name; it must stay "ProtoSlotInfo" to match the element type.
-            _field.field_type = 108;
+            _field.field_type = ProtoField.FIELD_LIST_STRUCT;
             _field.field_type_name = "ProtoSlotInfo";
             // Each element goes back to the pool before the list is emptied; clearing alone would
             // leave pooled objects unreturned.
@@ -325,7 +325,7 @@ namespace Proto
         public void reset()
         {
             ProtoField _field = m_field_list[0];
-            _field.field_type = 8;
+            _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoItem";
             if (item != null)
             {
@@ -337,15 +337,15 @@ namespace Proto
             }
             _field.object_value = item;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             cost = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             is_buy = (int)0;
             _field = m_field_list[3];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             is_rarity = (int)0;
         }
@@ -405,34 +405,34 @@ namespace Proto
         public void reset()
         {
             ProtoField _field = m_field_list[0];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             fashion_id = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             active_type = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             color_id = (int)0;
             _field = m_field_list[3];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             is_permanent = (int)0;
             _field = m_field_list[4];
             // Type 2 fields hold 64-bit ticks. The (int)0 below widens to a long 0.
-            _field.field_type = 2;
+            _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
             active_tick = (int)0;
             _field = m_field_list[5];
-            _field.field_type = 2;
+            _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
             end_tick = (int)0;
             _field = m_field_list[6];
             // 101 pairs with a list of plain ints, so there is no element type name and nothing to
             // dispose on reset.
-            _field.field_type = 101;
+            _field.field_type = ProtoField.FIELD_LIST_INT32;
             // Plain ints need no pool return, so Clear alone empties the list.
             color_set.Clear();
             // Deserialize leaves this slot null, so it is bound to the current color_set again
@@ -508,31 +508,31 @@ namespace Proto
         public void reset()
         {
             ProtoField _field = m_field_list[0];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             level = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             order = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             side_level = (int)0;
             _field = m_field_list[3];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             side_order = (int)0;
             _field = m_field_list[4];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             exp = (int)0;
             _field = m_field_list[5];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             is_open = (int)0;
             _field = m_field_list[6];
-            _field.field_type = 8;
+            _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoFightPro";
             // Both nested objects are reset in place when present. They are created only when a
             // prior Deserialize left them null.
@@ -546,7 +546,7 @@ namespace Proto
             }
             _field.object_value = pro_list;
             _field = m_field_list[7];
-            _field.field_type = 8;
+            _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoThreeObj";
             if (other_info != null)
             {
@@ -626,19 +626,19 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             // buy_tick is 64-bit and must stay paired with int64_value. The other three fields are
             // int32.
-            _field.field_type = 2;
+            _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
             buy_tick = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             is_fetch = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             left_time = (int)0;
             _field = m_field_list[3];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             type = (int)0;
         }
@@ -684,15 +684,15 @@ namespace Proto
         {
             ProtoField _field = m_field_list[0];
             // role_id is 64-bit. role_name uses type 7 and is reset to an empty string, not null.
-            _field.field_type = 2;
+            _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
             role_id = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 7;
+            _field.field_type = ProtoField.FIELD_STRING;
             _field.string_value = "";
             role_name = "";
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             sex = (int)0;
         }
@@ -747,31 +747,31 @@ namespace Proto
         public void reset()
         {
             ProtoField _field = m_field_list[0];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             rank = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 2;
+            _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
             tick = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             server_id = (int)0;
             _field = m_field_list[3];
-            _field.field_type = 7;
+            _field.field_type = ProtoField.FIELD_STRING;
             _field.string_value = "";
             server_flag = "";
             _field = m_field_list[4];
-            _field.field_type = 7;
+            _field.field_type = ProtoField.FIELD_STRING;
             _field.string_value = "";
             server_prev = "";
             _field = m_field_list[5];
-            _field.field_type = 7;
+            _field.field_type = ProtoField.FIELD_STRING;
             _field.string_value = "";
             server_name = "";
             _field = m_field_list[6];
-            _field.field_type = 8;
+            _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoWeddingRole";
             // Each player is reset in place or recreated if a previous Deserialize left it null.
             if (player1 != null)
@@ -784,7 +784,7 @@ namespace Proto
             }
             _field.object_value = player1;
             _field = m_field_list[7];
-            _field.field_type = 8;
+            _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoWeddingRole";
             if (player2 != null)
             {
@@ -866,31 +866,31 @@ namespace Proto
         public void reset()
         {
             ProtoField _field = m_field_list[0];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             id = (int)0;
             _field = m_field_list[1];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             label_id = (int)0;
             _field = m_field_list[2];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             ring_level_limit = (int)0;
             _field = m_field_list[3];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             sys_level_limit = (int)0;
             _field = m_field_list[4];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             tree_level_limit = (int)0;
             _field = m_field_list[5];
-            _field.field_type = 1;
+            _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
             status = (int)0;
             _field = m_field_list[6];
-            _field.field_type = 8;
+            _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoThreeObj";
             if (other_info != null)
             {

@@ -32,15 +32,15 @@ public class ProtoLeagueFighter : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		role_name = "";
 		tmpField = m_field_list[1];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_sex = 0;
 		tmpField = m_field_list[2];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_level = 0;
 	}//method
@@ -116,17 +116,17 @@ public class ProtoExpRestore : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		activity_id = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		restore_count = 0;
 		tmpField = m_field_list[2];
 		// Type 8 marks a nested record. field_type_name tells the reader which pooled class to
 		// create for it.
-		tmpField.field_type = 8;
+		tmpField.field_type = ProtoField.FIELD_STRUCT;
 		tmpField.field_type_name = "ProtoMoney";
 		// An existing money object is cleared in place. A new one is requested only when
 		// Deserialize left this reference null, for example when the stream had no object for this
@@ -134,59 +134,59 @@ public class ProtoExpRestore : ProtoMessage, IDisposable , IObjectInPool
 		if(money != null){ money.reset(); }else{ money = ProtoFactory.Instance().create_instance("ProtoMoney") as ProtoMoney; }
 		tmpField.object_value = money;
 		tmpField = m_field_list[3];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		exp = 0;
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		reputation = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		honour = 0;
 		tmpField = m_field_list[6];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		exploit = 0;
 		tmpField = m_field_list[7];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		league_contri = 0;
 		tmpField = m_field_list[8];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		reiki = 0;
 		tmpField = m_field_list[9];
 		// Type 101 marks a list of ints carried through object_value.
-		tmpField.field_type = 101;
+		tmpField.field_type = ProtoField.FIELD_LIST_INT32;
 		free_reward_list.Clear();
 		// An empty slot adopts this object's own list, so reading and writing share one instance.
 		// If the slot already holds a list, only that list is cleared and this object's list stays
 		// separate until Serialize links them again.
 		if(tmpField.object_value == null){ tmpField.object_value = free_reward_list; } else { (tmpField.object_value as IList).Clear(); }
 		tmpField = m_field_list[10];
-		tmpField.field_type = 101;
+		tmpField.field_type = ProtoField.FIELD_LIST_INT32;
 		money_reward_list.Clear();
 		if(tmpField.object_value == null){ tmpField.object_value = money_reward_list; } else { (tmpField.object_value as IList).Clear(); }
 		tmpField = m_field_list[11];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		free_rate = 0;
 		tmpField = m_field_list[12];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		need_money = 0;
 		tmpField = m_field_list[13];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		open_level = 0;
 		tmpField = m_field_list[14];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		vip_limit = 0;
 		tmpField = m_field_list[15];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		show_index = 0;
 	}//method
@@ -297,32 +297,32 @@ public class ProtoLMRole : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		rank_index = 0;
 		tmpField = m_field_list[1];
 		// Type 2 pairs with int64_value and is used for ids here.
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		role_id = 0;
 		tmpField = m_field_list[2];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		role_name = "";
 		tmpField = m_field_list[3];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		league_name = "";
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_force = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		fight_score = 0;
 		tmpField = m_field_list[6];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		sex = 0;
 	}//method
@@ -385,27 +385,27 @@ public class ProtoMarLeague : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		rank = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		league_id = 0;
 		tmpField = m_field_list[2];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		leader_name = "";
 		tmpField = m_field_list[3];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		league_name = "";
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		league_force = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		league_score = 0;
 	}//method
@@ -471,51 +471,51 @@ public class ProtoRoleInfo : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		role_id = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		role_name = "";
 		tmpField = m_field_list[2];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_sex = 0;
 		tmpField = m_field_list[3];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_force = 0;
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		vip_type = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		label_id = 0;
 		tmpField = m_field_list[6];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_level = 0;
 		tmpField = m_field_list[7];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		league_id = 0;
 		tmpField = m_field_list[8];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		league_name = "";
 		tmpField = m_field_list[9];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_career = 0;
 		tmpField = m_field_list[10];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_wing = 0;
 		tmpField = m_field_list[11];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_solider = 0;
 	}//method
@@ -597,44 +597,44 @@ public class ProtoRankRecord : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		cur_rank = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		last_rank = 0;
 		tmpField = m_field_list[2];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		role_id = 0;
 		tmpField = m_field_list[3];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		vip_type = 0;
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		rank_value = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		display_content = "";
 		tmpField = m_field_list[6];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		league_name = "";
 		tmpField = m_field_list[7];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		additional_id = 0;
 		tmpField = m_field_list[8];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		worship_num = 0;
 		// Last slot. Index 9 is the highest allowed by the count of 10.
 		tmpField= m_field_list[9];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		is_worship = 0;
 	}//method
@@ -702,12 +702,12 @@ public class ProtoFBReadyInfo : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		role_id = 0;
 		tmpField = m_field_list[1];
 		// Type 10 is a flag, but its value travels in int32_value: 0 means false and 1 means true.
-		tmpField.field_type = 10;
+		tmpField.field_type = ProtoField.FIELD_BOOL;
 		tmpField.int32_value = 0;
 		is_ready = false;
 	}//method
@@ -768,71 +768,71 @@ public class ProtoFightPro : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		hit = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		avoid = 0;
 		tmpField = m_field_list[2];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		crit = 0;
 		tmpField = m_field_list[3];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		toughness = 0;
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		speed = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		blood = 0;
 		tmpField = m_field_list[6];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		blood_max = 0;
 		tmpField = m_field_list[7];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		magic = 0;
 		tmpField = m_field_list[8];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		magic_max = 0;
 		tmpField = m_field_list[9];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		attack = 0;
 		tmpField = m_field_list[10];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		defence = 0;
 		tmpField = m_field_list[11];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		crit_multi = 0;
 		tmpField = m_field_list[12];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		damage_multi = 0;
 		tmpField = m_field_list[13];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		damage = 0;
 		tmpField = m_field_list[14];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		reduction_multi = 0;
 		tmpField = m_field_list[15];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		reduction = 0;
 		tmpField = m_field_list[16];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		force = 0;
 	}//method
@@ -921,7 +921,7 @@ public class ProtoWarItem : ProtoMessage, IDisposable , IObjectInPool
 	{
 		ProtoField tmpField = m_field_list[0];
 		// Type 108 marks a list of nested records, whose class is named by field_type_name.
-		tmpField.field_type = 108;
+		tmpField.field_type = ProtoField.FIELD_LIST_STRUCT;
 		tmpField.field_type_name = "ProtoSyncLeague";
 		// Elements are owned by this object. Each is returned to the pool before the list is
 		// emptied, so a reset releases them all. Because of this, callers must not keep references
@@ -1004,35 +1004,35 @@ public class ProtoSMBattleRankRec : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		role_id = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		role_name = "";
 		tmpField = m_field_list[2];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		sex = 0;
 		tmpField = m_field_list[3];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		rank = 0;
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		score = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		camp_id = 0;
 		tmpField = m_field_list[6];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		kill = 0;
 		tmpField = m_field_list[7];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		max_kill = 0;
 	}//method
@@ -1098,27 +1098,27 @@ public class ProtoLWarItem : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		item_rank = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		item_name = "";
 		tmpField = m_field_list[2];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		item_resource = 0;
 		tmpField = m_field_list[3];
-		tmpField.field_type = 2;
+		tmpField.field_type = ProtoField.FIELD_INT64;
 		tmpField.int64_value = 0;
 		league_id = 0;
 		tmpField = m_field_list[4];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		pixel_x = 0;
 		tmpField = m_field_list[5];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		pixel_y = 0;
 	}//method
@@ -1176,19 +1176,19 @@ public class WorldBossRank : ProtoMessage, IDisposable , IObjectInPool
 	public void reset()
 	{
 		ProtoField tmpField = m_field_list[0];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		role_id = 0;
 		tmpField = m_field_list[1];
-		tmpField.field_type = 7;
+		tmpField.field_type = ProtoField.FIELD_STRING;
 		tmpField.string_value = "";
 		role_name = "";
 		tmpField = m_field_list[2];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		rank = 0;
 		tmpField = m_field_list[3];
-		tmpField.field_type = 1;
+		tmpField.field_type = ProtoField.FIELD_INT32;
 		tmpField.int32_value = 0;
 		score = 0;
 	}//method

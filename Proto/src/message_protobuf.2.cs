@@ -26,11 +26,11 @@ public class Proto11400135 : ProtoMessage, IDisposable, IObjectInPool
 		ProtoField field = null;
 		field = m_field_list[0];
 		// Type code 1 marks an int32 slot, so the value travels in int32_value.
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		exchange_id = 0;
 		field = m_field_list[1];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		amount = 0;
 
@@ -80,7 +80,7 @@ public class Proto51400135 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		exchange_id = 0;
 
@@ -139,7 +139,7 @@ public class Proto50100324 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoTeamer";
 		// Each pooled list element is disposed before the list is cleared, so a reused message
 		// neither keeps stale teamers nor lets them escape the pool.
@@ -158,7 +158,7 @@ public class Proto50100324 : ProtoMessage, IDisposable, IObjectInPool
 			_list.Clear();
 		}
 		field = m_field_list[1];
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoTeamer";
 		if (league_list != null && league_list.Count > 0) {
 			for (int i = 0 ; i < league_list.Count; i++) {
@@ -173,7 +173,7 @@ public class Proto50100324 : ProtoMessage, IDisposable, IObjectInPool
 			_list.Clear();
 		}
 		field = m_field_list[2];
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoTeamer";
 		if (friend_list != null && friend_list.Count > 0) {
 			for (int i = 0 ; i < friend_list.Count; i++) {
@@ -188,7 +188,7 @@ public class Proto50100324 : ProtoMessage, IDisposable, IObjectInPool
 			_list.Clear();
 		}
 		field = m_field_list[3];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		// reset() keeps the nested object and clears it rather than allocating a new one; a fresh
 		// instance is drawn from the factory only when a previous Deserialize left it null.
@@ -320,31 +320,31 @@ public class Proto81405011 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		free_times = 0;
 		field = m_field_list[1];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		reset_times = 0;
 		field = m_field_list[2];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		game_index = 0;
 		field = m_field_list[3];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		game_length = 0;
 		field = m_field_list[4];
 		// Type code 2 marks an int64 slot, which is why reset_tick uses int64_value and not
 		// int32_value.
-		field.field_type = 2;
+		field.field_type = ProtoField.FIELD_INT64;
  		field.int64_value = 0;
 		reset_tick = 0;
 		field = m_field_list[5];
 		// Type code 8 marks one nested message; field_type_name tells the factory which class to
 		// build when decoding.
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		if (other_info != null) {
 			other_info.reset();
@@ -355,7 +355,7 @@ public class Proto81405011 : ProtoMessage, IDisposable, IObjectInPool
 		field = m_field_list[6];
 		// Type code 108 marks a repeated nested message; the element class comes from
 		// field_type_name.
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoItem";
 		if (item_list != null && item_list.Count > 0) {
 			for (int i = 0 ; i < item_list.Count; i++) {
@@ -444,11 +444,11 @@ public class Proto11405012 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		type = 0;
 		field = m_field_list[1];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		if (other_info != null) {
 			other_info.reset();
@@ -502,7 +502,7 @@ public class Proto51405012 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		dice_num = 0;
 
@@ -564,19 +564,19 @@ public class Proto81405012 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		gird_index = 0;
 		field = m_field_list[1];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		is_get = 0;
 		field = m_field_list[2];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		is_double = 0;
 		field = m_field_list[3];
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoItem";
 		if (item_list != null && item_list.Count > 0) {
 			for (int i = 0 ; i < item_list.Count; i++) {
@@ -591,7 +591,7 @@ public class Proto81405012 : ProtoMessage, IDisposable, IObjectInPool
 			_list.Clear();
 		}
 		field = m_field_list[4];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		if (other_info != null) {
 			other_info.reset();
@@ -668,11 +668,11 @@ public class Proto81405013 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		reward_id = 0;
 		field = m_field_list[1];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		if (other_info != null) {
 			other_info.reset();
@@ -730,11 +730,11 @@ public class Proto10100214 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		index = 0;
 		field = m_field_list[1];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		buy_index = 0;
 
@@ -779,7 +779,7 @@ public class Proto50100214 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		index = 0;
 
@@ -840,23 +840,23 @@ public class Proto51401501 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		day = 0;
 		field = m_field_list[1];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		get_status = 0;
 		field = m_field_list[2];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		refresh = 0;
 		field = m_field_list[3];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		open = 0;
 		field = m_field_list[4];
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoPairObj";
 		if (buy_status != null && buy_status.Count > 0) {
 			for (int i = 0 ; i < buy_status.Count; i++) {
@@ -929,7 +929,7 @@ public class Proto11401503 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		map_id = 0;
 
@@ -971,7 +971,7 @@ public class Proto11401812 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		type = 0;
 
@@ -1024,13 +1024,13 @@ public class Proto51401812 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		left_time = 0;
 		field = m_field_list[1];
 		// Type code 101 marks a repeated int32; plain ints need no Dispose, so the list is only
 		// cleared.
-		field.field_type = 101;
+		field.field_type = ProtoField.FIELD_LIST_INT32;
 		fist_recharge.Clear();
 		if (field.object_value == null) {
 			field.object_value = fist_recharge;
@@ -1039,7 +1039,7 @@ public class Proto51401812 : ProtoMessage, IDisposable, IObjectInPool
 			_list.Clear();
 		}
 		field = m_field_list[2];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		type = 0;
 
@@ -1093,7 +1093,7 @@ public class Proto81401102 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoAchieveDetail";
 		if (achieve_detail != null && achieve_detail.Count > 0) {
 			for (int i = 0 ; i < achieve_detail.Count; i++) {
@@ -1158,11 +1158,11 @@ public class Proto80405020 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		status = 0;
 		field = m_field_list[1];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		if (other_info != null) {
 			other_info.reset();
@@ -1240,19 +1240,19 @@ public class Proto51401417 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		activity_id = 0;
 		field = m_field_list[1];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		restore_type = 0;
 		field = m_field_list[2];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		is_all = 0;
 		field = m_field_list[3];
-		field.field_type = 108;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoItem";
 		if (item_list != null && item_list.Count > 0) {
 			for (int i = 0 ; i < item_list.Count; i++) {
@@ -1267,7 +1267,7 @@ public class Proto51401417 : ProtoMessage, IDisposable, IObjectInPool
 			_list.Clear();
 		}
 		field = m_field_list[4];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoExpRestore";
 		if (restore_info != null) {
 			restore_info.reset();
@@ -1276,7 +1276,7 @@ public class Proto51401417 : ProtoMessage, IDisposable, IObjectInPool
 		}
  		field.object_value = restore_info;
 		field = m_field_list[5];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		if (other_info != null) {
 			other_info.reset();
@@ -1372,19 +1372,19 @@ public class Proto11401417 : ProtoMessage, IDisposable, IObjectInPool
 	public void reset() {
 		ProtoField field = null;
 		field = m_field_list[0];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		activity_id = 0;
 		field = m_field_list[1];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		restore_type = 0;
 		field = m_field_list[2];
-		field.field_type = 1;
+		field.field_type = ProtoField.FIELD_INT32;
  		field.int32_value = 0;
 		is_all = 0;
 		field = m_field_list[3];
-		field.field_type = 8;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj";
 		if (other_info != null) {
 			other_info.reset();

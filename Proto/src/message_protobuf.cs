@@ -30,19 +30,19 @@ namespace Proto
             // Field type codes used in this file: 1 for int32, 2 for int64, 7 for string, 8 for a
             // single nested message, 101 for a list of int32, and 108 for a list of nested
             // messages named by field_type_name.
-            field.field_type = 2;
+            field.field_type = ProtoField.FIELD_INT64;
             field.int64_value = 0;
             win_league_id = 0;
             field = m_field_list[1];
-            field.field_type = 7;
+            field.field_type = ProtoField.FIELD_STRING;
             field.string_value = "";
             win_league_name = "";
             field = m_field_list[2];
-            field.field_type = 7;
+            field.field_type = ProtoField.FIELD_STRING;
             field.string_value = "";
             win_league_leader = "";
             field = m_field_list[3];
-            field.field_type = 108;
+            field.field_type = ProtoField.FIELD_LIST_STRUCT;
             field.field_type_name = "ProtoItemId";
             // Every pooled element is handed back with Dispose before the list is emptied, so a
             // recycled message never keeps entries from an earlier use.
@@ -70,11 +70,11 @@ namespace Proto
                 ((System.Collections.IList)(field.object_value)).Clear();
             }
             field = m_field_list[4];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             space_id = 0;
             field = m_field_list[5];
-            field.field_type = 108;
+            field.field_type = ProtoField.FIELD_LIST_STRUCT;
             field.field_type_name = "ProtoLeagueRankInfo";
             if (league_rank != null)
             {
@@ -184,7 +184,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             task_id = 0;
         }
@@ -219,7 +219,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             status = 0;
         }
@@ -254,7 +254,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             cur_quality = 0;
         }
@@ -290,11 +290,11 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             cur_quality = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             status = 0;
         }
@@ -343,19 +343,19 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             level = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             exp = 0;
             field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             style_lv = 0;
             field = m_field_list[3];
-            field.field_type = 108;
+            field.field_type = ProtoField.FIELD_LIST_STRUCT;
             field.field_type_name = "ProtoSwordPoolTask";
             if (task_info != null)
             {
@@ -378,7 +378,7 @@ namespace Proto
                 ((System.Collections.IList)(field.object_value)).Clear();
             }
             field = m_field_list[4];
-            field.field_type = 108;
+            field.field_type = ProtoField.FIELD_LIST_STRUCT;
             field.field_type_name = "ProtoSwordPoolTask";
             if (find_task != null)
             {
@@ -467,15 +467,15 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             level = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             exp = 0;
             field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             style_lv = 0;
         }
@@ -516,7 +516,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             task_id = 0;
         }
@@ -552,11 +552,11 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             add_exp = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             task_id = 0;
         }
@@ -594,7 +594,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             add_exp = 0;
         }
@@ -629,7 +629,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             index = 0;
         }
@@ -675,15 +675,15 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             type = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             left_time = 0;
             field = m_field_list[2];
-            field.field_type = 8;
+            field.field_type = ProtoField.FIELD_STRUCT;
             field.field_type_name = "PActTypeItem";
             // The nested message is reset in place so the pooled instance is reused; a new one is
             // created only when an earlier Deserialize left this member null.
@@ -697,7 +697,7 @@ namespace Proto
             }
             field.object_value = act_detail;
             field = m_field_list[3];
-            field.field_type = 8;
+            field.field_type = ProtoField.FIELD_STRUCT;
             field.field_type_name = "ProtoTeamer";
             if (first_role != null)
             {
@@ -764,11 +764,11 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             index = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             reward_index = 0;
         }
@@ -806,7 +806,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             type = 0;
         }
@@ -848,19 +848,19 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             cur_level = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             till = 0;
             field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             target_level = 0;
             field = m_field_list[3];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             auto_buy = 0;
         }
@@ -905,11 +905,11 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             cur_level = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             status = 0;
         }
@@ -961,31 +961,31 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 2;
+            field.field_type = ProtoField.FIELD_INT64;
             field.int64_value = 0;
             convoy_exp = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             status = 0;
             field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             convoy_scale = 0;
             field = m_field_list[3];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             is_double = 0;
             field = m_field_list[4];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             left_time = 0;
             field = m_field_list[5];
-            field.field_type = 2;
+            field.field_type = ProtoField.FIELD_INT64;
             field.int64_value = 0;
             rob_id = 0;
             field = m_field_list[6];
-            field.field_type = 7;
+            field.field_type = ProtoField.FIELD_STRING;
             field.string_value = "";
             rob_name = "";
         }
@@ -1038,7 +1038,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             target_lv = 0;
         }
@@ -1073,7 +1073,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             style_lv = 0;
         }
@@ -1112,11 +1112,11 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 2;
+            field.field_type = ProtoField.FIELD_INT64;
             field.int64_value = 0;
             player_id = 0;
             field = m_field_list[1];
-            field.field_type = 2;
+            field.field_type = ProtoField.FIELD_INT64;
             field.int64_value = 0;
             ai_id = 0;
         }
@@ -1159,11 +1159,11 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             scene_id = 0;
             field = m_field_list[1];
-            field.field_type = 8;
+            field.field_type = ProtoField.FIELD_STRUCT;
             field.field_type_name = "ProtoCoord";
             if (coord != null)
             {
@@ -1175,7 +1175,7 @@ namespace Proto
             }
             field.object_value = coord;
             field = m_field_list[2];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             status = 0;
         }
@@ -1227,7 +1227,7 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 101;
+            field.field_type = ProtoField.FIELD_LIST_INT32;
             // The elements are plain ints, so the list is cleared with no per-element Dispose.
             act_list.Clear();
             if (field.object_value == null)
@@ -1239,7 +1239,7 @@ namespace Proto
                 ((System.Collections.IList)(field.object_value)).Clear();
             }
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             main_act = 0;
         }
@@ -1286,11 +1286,11 @@ namespace Proto
         public void reset()
         {
             ProtoField field = m_field_list[0];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             num1 = 0;
             field = m_field_list[1];
-            field.field_type = 1;
+            field.field_type = ProtoField.FIELD_INT32;
             field.int32_value = 0;
             num2 = 0;
         }

@@ -28,11 +28,11 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             is_all = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             slot_id = 0;
         }
@@ -82,7 +82,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             status = 0;
         }
@@ -126,7 +126,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             type = 0;
         }
@@ -167,11 +167,11 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             type = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             status = 0;
         }
@@ -215,13 +215,13 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             icon_type = 0;
             f = m_field_list[1];
             // When the slot is empty it is pointed at act_list itself. When it still holds another
             // list, that list is only emptied, so no reference to a stale list stays filled.
-            f.field_type = 101;
+            f.field_type = ProtoField.FIELD_LIST_INT32;
             act_list.Clear();
             if (f.object_value == null)
             {
@@ -276,7 +276,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             index = 0;
         }
@@ -323,11 +323,11 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             type = 0;
             f = m_field_list[1];
-            f.field_type = 108;
+            f.field_type = ProtoField.FIELD_LIST_STRUCT;
             // The type name tells the reader which pooled class to create for each element.
             f.field_type_name = "ProtoItem";
             // Each element is returned to the pool before the list is cleared. Clearing alone
@@ -351,7 +351,7 @@ namespace Proto
             // Slot 2 holds the nested ProtoThreeObj. It is reset in place, or created again if an
             // earlier Deserialize left the member null.
             f = m_field_list[2];
-            f.field_type = 8;
+            f.field_type = ProtoField.FIELD_STRUCT;
             f.field_type_name = "ProtoThreeObj";
             if (other_info != null)
             {
@@ -439,17 +439,17 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             level = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             exp = 0;
             // Slot 2 is the list of messages, between the two Int32 pairs. Moving it changes the
             // order serialize_stream writes.
             f = m_field_list[2];
-            f.field_type = 108;
+            f.field_type = ProtoField.FIELD_LIST_STRUCT;
             f.field_type_name = "ProtoFashionDetail";
             // Returns every ProtoFashionDetail to the pool before emptying the list, so a reused
             // message does not strand pooled details.
@@ -472,11 +472,11 @@ namespace Proto
                 (f.object_value as System.Collections.IList).Clear();
             }
             f = m_field_list[3];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             fashion_id = 0;
             f = m_field_list[4];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             color_id = 0;
         }
@@ -546,15 +546,15 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             fashion_id = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             color_id = 0;
             f = m_field_list[2];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             active_buy = 0;
         }
@@ -600,11 +600,11 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             level = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             exp = 0;
         }
@@ -646,7 +646,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             fashion_id = 0;
         }
@@ -685,7 +685,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             fashion_id = 0;
         }
@@ -725,11 +725,11 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             fashion_id = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             sel_color_id = 0;
         }
@@ -772,11 +772,11 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             fashion_id = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             sel_color_id = 0;
         }
@@ -821,7 +821,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 101;
+            f.field_type = ProtoField.FIELD_LIST_INT32;
             // The member list is emptied even when the slot refers to another list. Both must be
             // empty after reset.
             item_id.Clear();
@@ -834,7 +834,7 @@ namespace Proto
                 (f.object_value as System.Collections.IList).Clear();
             }
             f = m_field_list[1];
-            f.field_type = 101;
+            f.field_type = ProtoField.FIELD_LIST_INT32;
             item_num.Clear();
             if (f.object_value == null)
             {
@@ -845,7 +845,7 @@ namespace Proto
                 (f.object_value as System.Collections.IList).Clear();
             }
             f = m_field_list[2];
-            f.field_type = 108;
+            f.field_type = ProtoField.FIELD_LIST_STRUCT;
             f.field_type_name = "ProtoItem";
             // Pooled ProtoItem elements are disposed before the clear, so they go back to the pool
             // and are not just dropped.
@@ -926,7 +926,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 101;
+            f.field_type = ProtoField.FIELD_LIST_INT32;
             // Empties the member even if the slot holds a different list, so neither keeps old
             // ids.
             item_id.Clear();
@@ -939,7 +939,7 @@ namespace Proto
                 (f.object_value as System.Collections.IList).Clear();
             }
             f = m_field_list[1];
-            f.field_type = 101;
+            f.field_type = ProtoField.FIELD_LIST_INT32;
             item_num.Clear();
             if (f.object_value == null)
             {
@@ -950,7 +950,7 @@ namespace Proto
                 (f.object_value as System.Collections.IList).Clear();
             }
             f = m_field_list[2];
-            f.field_type = 108;
+            f.field_type = ProtoField.FIELD_LIST_STRUCT;
             f.field_type_name = "ProtoItem";
             // Recycles every pooled ProtoItem before the clear.
             if (item_list != null && item_list.Count > 0)
@@ -1030,7 +1030,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 101;
+            f.field_type = ProtoField.FIELD_LIST_INT32;
             item_id.Clear();
             if (f.object_value == null)
             {
@@ -1041,7 +1041,7 @@ namespace Proto
                 (f.object_value as System.Collections.IList).Clear();
             }
             f = m_field_list[1];
-            f.field_type = 101;
+            f.field_type = ProtoField.FIELD_LIST_INT32;
             item_num.Clear();
             if (f.object_value == null)
             {
@@ -1052,7 +1052,7 @@ namespace Proto
                 (f.object_value as System.Collections.IList).Clear();
             }
             f = m_field_list[2];
-            f.field_type = 108;
+            f.field_type = ProtoField.FIELD_LIST_STRUCT;
             f.field_type_name = "ProtoItem";
             // Disposes pooled elements before clearing, so a reused message does not strand them.
             if (item_list != null && item_list.Count > 0)
@@ -1129,7 +1129,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             fashion_id = 0;
         }
@@ -1168,7 +1168,7 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             state = 0;
         }
@@ -1214,13 +1214,13 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             wedding_type = 0;
             // Slot 1 is the nested ProtoThreeObj, placed ahead of the id and name slots. It is
             // reset in place, or recreated if an earlier Deserialize left the member null.
             f = m_field_list[1];
-            f.field_type = 8;
+            f.field_type = ProtoField.FIELD_STRUCT;
             f.field_type_name = "ProtoThreeObj";
             if (other_info != null)
             {
@@ -1234,19 +1234,19 @@ namespace Proto
             f = m_field_list[2];
             // Field type 2 is paired here with Int64 members and 7 with string members. The names
             // reset to an empty string, never null.
-            f.field_type = 2;
+            f.field_type = ProtoField.FIELD_INT64;
             f.int64_value = 0;
             lead_id = 0;
             f = m_field_list[3];
-            f.field_type = 7;
+            f.field_type = ProtoField.FIELD_STRING;
             f.string_value = "";
             lead_name = "";
             f = m_field_list[4];
-            f.field_type = 2;
+            f.field_type = ProtoField.FIELD_INT64;
             f.int64_value = 0;
             teamer_id = 0;
             f = m_field_list[5];
-            f.field_type = 7;
+            f.field_type = ProtoField.FIELD_STRING;
             f.string_value = "";
             teamer_name = "";
         }
@@ -1322,17 +1322,17 @@ namespace Proto
         {
             ProtoField f;
             f = m_field_list[0];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             wedding_type = 0;
             f = m_field_list[1];
-            f.field_type = 1;
+            f.field_type = ProtoField.FIELD_INT32;
             f.int32_value = 0;
             is_ok = 0;
             f = m_field_list[2];
             // The nested ProtoThreeObj is reset in place, or recreated if Deserialize left it
             // null, so the slot always refers to a live object after reset.
-            f.field_type = 8;
+            f.field_type = ProtoField.FIELD_STRUCT;
             f.field_type_name = "ProtoThreeObj";
             if (other_info != null)
             {
@@ -1344,19 +1344,19 @@ namespace Proto
             }
             f.object_value = other_info;
             f = m_field_list[3];
-            f.field_type = 2;
+            f.field_type = ProtoField.FIELD_INT64;
             f.int64_value = 0;
             lead_id = 0;
             f = m_field_list[4];
-            f.field_type = 7;
+            f.field_type = ProtoField.FIELD_STRING;
             f.string_value = "";
             lead_name = "";
             f = m_field_list[5];
-            f.field_type = 2;
+            f.field_type = ProtoField.FIELD_INT64;
             f.int64_value = 0;
             teamer_id = 0;
             f = m_field_list[6];
-            f.field_type = 7;
+            f.field_type = ProtoField.FIELD_STRING;
             f.string_value = "";
             teamer_name = "";
         }

@@ -38,7 +38,7 @@ public class Proto50102001 : ProtoMessage, IDisposable ,IObjectInPool
 		// Slot indices are the wire order of the fields, so reordering these blocks changes the
 		// encoding.
 		field = m_field_list[0];
-		field.field_type = proto_type_int32_repeated;
+		field.field_type = ProtoField.FIELD_LIST_INT32;
 		activity_set.Clear();
 		// On first use the slot is empty and gets the member list itself. On later resets
 		// Deserialize has set the slot to null, so it is rebound here. Any other list still held
@@ -119,7 +119,7 @@ public class Proto10102002 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 	}
@@ -244,29 +244,29 @@ public class Proto50102002 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		my_score = 0;
 
 		field = m_field_list[2];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		left_tick = 0;
 
 		field = m_field_list[3];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		left_gold = 0;
 
 		// Struct list slots also need the element type name so the reader knows which pooled type
 		// to create for each entry.
 		field = m_field_list[4];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoPersonRecord"; 
 		// Each old record is disposed back to its pool before the list is cleared, because this
 		// message owns its elements. Entries must not be shared with another holder after that.
@@ -291,7 +291,7 @@ public class Proto50102002 : ProtoMessage, IDisposable ,IObjectInPool
 		}
 
 		field = m_field_list[5];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoServerRecord"; 
 		if(server_record != null && server_record.Count > 0)
 		{
@@ -312,7 +312,7 @@ public class Proto50102002 : ProtoMessage, IDisposable ,IObjectInPool
 		}
 
 		field = m_field_list[6];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoSlotInfo"; 
 		if(slot_info != null && slot_info.Count > 0)
 		{
@@ -333,37 +333,37 @@ public class Proto50102002 : ProtoMessage, IDisposable ,IObjectInPool
 		}
 
 		field = m_field_list[7];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		now_slot_id = 0;
 
 		field = m_field_list[8];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		reset_times = 0;
 
 		field = m_field_list[9];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		free_times = 0;
 
 		field = m_field_list[10];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		refresh_tick = 0;
 
 		field = m_field_list[11];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		left_free_time = 0;
 
 		field = m_field_list[12];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		draw_limit = 0;
 
 		field = m_field_list[13];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		draw_free_times = 0;
 	}
@@ -551,17 +551,17 @@ public class Proto10102003 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		amount = 0;
 
 		field = m_field_list[2];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		type = 0;
 	}
@@ -651,14 +651,14 @@ public class Proto50102003 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 
 		field = m_field_list[1];
 		// slot_set is a repeated int32 slot, handled like activity_set: the decoded list replaces
 		// the member in Deserialize.
-		field.field_type = proto_type_int32_repeated;
+		field.field_type = ProtoField.FIELD_LIST_INT32;
 		slot_set.Clear();
 		if (field.object_value == null)
 		{
@@ -673,7 +673,7 @@ public class Proto50102003 : ProtoMessage, IDisposable ,IObjectInPool
 		// record is a struct list, handled like person_record in the wheel info reply: its
 		// elements are disposed on reset and moved over on read.
 		field = m_field_list[2];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoPersonRecord"; 
 		if(record != null && record.Count > 0)
 		{
@@ -694,12 +694,12 @@ public class Proto50102003 : ProtoMessage, IDisposable ,IObjectInPool
 		}
 
 		field = m_field_list[3];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		amount = 0;
 
 		field = m_field_list[4];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		mult = 0;
 	}
@@ -801,12 +801,12 @@ public class Proto10102004 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		exchange_id = 0;
 	}
@@ -875,12 +875,12 @@ public class Proto50102004 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		cur_score = 0;
 	}
@@ -945,7 +945,7 @@ public class Proto10102005 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 	}
@@ -1008,12 +1008,12 @@ public class Proto80400388 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		refresh_tick = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		add_exp = 0;
 	}
@@ -1086,12 +1086,12 @@ public class Proto80400117 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		exp = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_struct;
+		field.field_type = ProtoField.FIELD_STRUCT;
 		field.field_type_name = "ProtoThreeObj"; 
 		// A nested struct is reset in place and kept. A new pooled instance is fetched only when
 		// the member is null, for example after a Deserialize that read nothing into this slot.
@@ -1186,12 +1186,12 @@ public class Proto80100111 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		type = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		state = 0;
 	}
@@ -1298,33 +1298,33 @@ public class Proto50102006 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		left_tick = 0;
 
 		field = m_field_list[2];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		now_time_point = 0;
 
 		field = m_field_list[3];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		limit_end_tick = 0;
 
 		field = m_field_list[4];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		start_tick = 0;
 
 		// time_limit_info elements are owned by this message and disposed on each reset.
 		field = m_field_list[5];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoTimeLimitInfo"; 
 		if(time_limit_info != null && time_limit_info.Count > 0)
 		{
@@ -1346,7 +1346,7 @@ public class Proto50102006 : ProtoMessage, IDisposable ,IObjectInPool
 
 		// This reuses the ProtoServerRecord element type also used by the wheel info reply.
 		field = m_field_list[6];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoServerRecord"; 
 		if(server_record != null && server_record.Count > 0)
 		{
@@ -1367,14 +1367,14 @@ public class Proto50102006 : ProtoMessage, IDisposable ,IObjectInPool
 		}
 
 		field = m_field_list[7];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		buy_times = 0;
 
 		// Like the other repeated int slots, this list is cleared on reset and replaced by the
 		// decoded list on read.
 		field = m_field_list[8];
-		field.field_type = proto_type_int32_repeated;
+		field.field_type = ProtoField.FIELD_LIST_INT32;
 		reward_location.Clear();
 		if (field.object_value == null)
 		{
@@ -1517,12 +1517,12 @@ public class Proto10102007 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		activity_id = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		slot_id = 0;
 	}
@@ -1587,7 +1587,7 @@ public class Proto10102008 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		location_id = 0;
 	}
@@ -1647,7 +1647,7 @@ public class Proto50102008 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		location_id = 0;
 	}
@@ -1737,29 +1737,29 @@ public class Proto50102011 : ProtoMessage, IDisposable ,IObjectInPool
 		// The int64 slots must use int64_value. Writing int32_value here would leave the encoded
 		// value at zero.
 		field = m_field_list[0];
-		field.field_type = proto_type_int64;
+		field.field_type = ProtoField.FIELD_INT64;
 		field.int64_value = 0;
 		act_left_time = 0;
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		act_refresh_times = 0;
 
 		field = m_field_list[2];
-		field.field_type = proto_type_int64;
+		field.field_type = ProtoField.FIELD_INT64;
 		field.int64_value = 0;
 		refresh_time = 0;
 
 		field = m_field_list[3];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		refresh_cost = 0;
 
 		// Shop entries are pooled ProtoShopInfo objects owned by this message and disposed on
 		// reset.
 		field = m_field_list[4];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoShopInfo"; 
 		if(item_list != null && item_list.Count > 0)
 		{
@@ -1781,7 +1781,7 @@ public class Proto50102011 : ProtoMessage, IDisposable ,IObjectInPool
 
 		// refresh_status_list is a repeated int32 slot, swapped for the decoded list on read.
 		field = m_field_list[5];
-		field.field_type = proto_type_int32_repeated;
+		field.field_type = ProtoField.FIELD_LIST_INT32;
 		refresh_status_list.Clear();
 		if (field.object_value == null)
 		{
@@ -1896,7 +1896,7 @@ public class Proto10102012 : ProtoMessage, IDisposable ,IObjectInPool
 		ProtoField field = null;
 
 		field = m_field_list[0];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		times = 0;
 	}
@@ -1977,7 +1977,7 @@ public class Proto50102012 : ProtoMessage, IDisposable ,IObjectInPool
 
 		// Slot 0 is the struct list in this message, so the int64 fields are at indices 1 and 2.
 		field = m_field_list[0];
-		field.field_type = proto_type_struct_repeated;
+		field.field_type = ProtoField.FIELD_LIST_STRUCT;
 		field.field_type_name = "ProtoShopInfo"; 
 		// Old shop entries go back to the pool before new ones are read.
 		if(item_list != null && item_list.Count > 0)
@@ -1999,22 +1999,22 @@ public class Proto50102012 : ProtoMessage, IDisposable ,IObjectInPool
 		}
 
 		field = m_field_list[1];
-		field.field_type = proto_type_int64;
+		field.field_type = ProtoField.FIELD_INT64;
 		field.int64_value = 0;
 		act_left_time = 0;
 
 		field = m_field_list[2];
-		field.field_type = proto_type_int64;
+		field.field_type = ProtoField.FIELD_INT64;
 		field.int64_value = 0;
 		refresh_time = 0;
 
 		field = m_field_list[3];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		act_refresh_times = 0;
 
 		field = m_field_list[4];
-		field.field_type = proto_type_int32;
+		field.field_type = ProtoField.FIELD_INT32;
 		field.int32_value = 0;
 		refresh_cost = 0;
 	}
