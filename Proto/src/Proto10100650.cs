@@ -30,12 +30,12 @@ namespace Proto
 		{
 			ProtoField field_item_id = m_field_list[0];
 			field_item_id.field_type = ProtoField.FIELD_INT32;
-			field_item_id.int32_value = (int)0;
-			item_id = (int)0;
+			field_item_id.int32_value = 0;
+			item_id = 0;
 			ProtoField field_feed_num = m_field_list[1];
 			field_feed_num.field_type = ProtoField.FIELD_INT32;
-			field_feed_num.int32_value = (int)0;
-			feed_num = (int)0;
+			field_feed_num.int32_value = 0;
+			feed_num = 0;
 		}
 
 		/// <summary>

@@ -32,16 +32,16 @@ namespace Proto
 		{
 			ProtoField field_type = m_field_list[0];
 			field_type.field_type = ProtoField.FIELD_INT32;
-			field_type.int32_value = (int)0;
-			type = (int)0;
+			field_type.int32_value = 0;
+			type = 0;
 			ProtoField field_amount = m_field_list[1];
 			field_amount.field_type = ProtoField.FIELD_INT32;
-			field_amount.int32_value = (int)0;
-			amount = (int)0;
+			field_amount.int32_value = 0;
+			amount = 0;
 			ProtoField field_mount_type = m_field_list[2];
 			field_mount_type.field_type = ProtoField.FIELD_INT32;
-			field_mount_type.int32_value = (int)0;
-			mount_type = (int)0;
+			field_mount_type.int32_value = 0;
+			mount_type = 0;
 		}
 
 		/// <summary>

@@ -30,12 +30,12 @@ namespace Proto
 		{
 			ProtoField field_pkg_index = m_field_list[0];
 			field_pkg_index.field_type = ProtoField.FIELD_INT32;
-			field_pkg_index.int32_value = (int)0;
-			pkg_index = (int)0;
+			field_pkg_index.int32_value = 0;
+			pkg_index = 0;
 			ProtoField field_type = m_field_list[1];
 			field_type.field_type = ProtoField.FIELD_INT32;
-			field_type.int32_value = (int)0;
-			type = (int)0;
+			field_type.int32_value = 0;
+			type = 0;
 		}
 
 		/// <summary>

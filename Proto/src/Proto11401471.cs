@@ -29,8 +29,8 @@ namespace Proto
 		{
 			ProtoField field_check_total_index = m_field_list[0];
 			field_check_total_index.field_type = ProtoField.FIELD_INT32;
-			field_check_total_index.int32_value = (int)0;
-			check_total_index = (int)0;
+			field_check_total_index.int32_value = 0;
+			check_total_index = 0;
 		}
 
 		/// <summary>

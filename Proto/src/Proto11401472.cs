@@ -29,8 +29,8 @@ namespace Proto
 		{
 			ProtoField field_award_index = m_field_list[0];
 			field_award_index.field_type = ProtoField.FIELD_INT32;
-			field_award_index.int32_value = (int)0;
-			award_index = (int)0;
+			field_award_index.int32_value = 0;
+			award_index = 0;
 		}
 
 		/// <summary>

@@ -31,8 +31,8 @@ namespace Proto
 		{
 			ProtoField field_skill_id = m_field_list[0];
 			field_skill_id.field_type = ProtoField.FIELD_INT32;
-			field_skill_id.int32_value = (int)0;
-			skill_id = (int)0;
+			field_skill_id.int32_value = 0;
+			skill_id = 0;
 		}
 
 		/// <summary>

@@ -29,8 +29,8 @@ namespace Proto
 		{
 			ProtoField field_illus_id = m_field_list[0];
 			field_illus_id.field_type = ProtoField.FIELD_INT32;
-			field_illus_id.int32_value = (int)0;
-			illus_id = (int)0;
+			field_illus_id.int32_value = 0;
+			illus_id = 0;
 		}
 
 		/// <summary>

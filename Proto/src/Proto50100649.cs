@@ -35,12 +35,12 @@ namespace Proto
 		{
 			ProtoField field_boss_index = m_field_list[0];
 			field_boss_index.field_type = ProtoField.FIELD_INT32;
-			field_boss_index.int32_value = (int)0;
-			boss_index = (int)0;
+			field_boss_index.int32_value = 0;
+			boss_index = 0;
 			ProtoField field_boss_exp = m_field_list[1];
 			field_boss_exp.field_type = ProtoField.FIELD_INT32;
-			field_boss_exp.int32_value = (int)0;
-			boss_exp = (int)0;
+			field_boss_exp.int32_value = 0;
+			boss_exp = 0;
 			ProtoField field_super_summon_role = m_field_list[2];
 			field_super_summon_role.field_type = ProtoField.FIELD_STRING;
 			// Strings reset to empty and not null, so readers of a recycled instance always see a
@@ -49,22 +49,22 @@ namespace Proto
 			super_summon_role = "";
 			ProtoField field_normal_summon_type = m_field_list[3];
 			field_normal_summon_type.field_type = ProtoField.FIELD_INT32;
-			field_normal_summon_type.int32_value = (int)0;
-			normal_summon_type = (int)0;
+			field_normal_summon_type.int32_value = 0;
+			normal_summon_type = 0;
 			ProtoField field_super_summon_type = m_field_list[4];
 			field_super_summon_type.field_type = ProtoField.FIELD_INT32;
-			field_super_summon_type.int32_value = (int)0;
-			super_summon_type = (int)0;
+			field_super_summon_type.int32_value = 0;
+			super_summon_type = 0;
 			ProtoField field_normal_summon_tick = m_field_list[5];
 			// The two tick fields are 64-bit and use int64_value. Storing them through int32_value
 			// would lose the value.
 			field_normal_summon_tick.field_type = ProtoField.FIELD_INT64;
-			field_normal_summon_tick.int64_value = (long)0;
-			normal_summon_tick = (long)0;
+			field_normal_summon_tick.int64_value = 0;
+			normal_summon_tick = 0;
 			ProtoField field_super_summon_tick = m_field_list[6];
 			field_super_summon_tick.field_type = ProtoField.FIELD_INT64;
-			field_super_summon_tick.int64_value = (long)0;
-			super_summon_tick = (long)0;
+			field_super_summon_tick.int64_value = 0;
+			super_summon_tick = 0;
 		}
 
 		/// <summary>

@@ -29,8 +29,8 @@ namespace Proto
 		{
 			ProtoField field_type = m_field_list[0];
 			field_type.field_type = ProtoField.FIELD_INT32;
-			field_type.int32_value = (int)0;
-			type = (int)0;
+			field_type.int32_value = 0;
+			type = 0;
 		}
 
 		/// <summary>

@@ -29,8 +29,8 @@ namespace Proto
 		{
 			ProtoField field_pkg_index = m_field_list[0];
 			field_pkg_index.field_type = ProtoField.FIELD_INT32;
-			field_pkg_index.int32_value = (int)0;
-			pkg_index = (int)0;
+			field_pkg_index.int32_value = 0;
+			pkg_index = 0;
 		}
 
 		/// <summary>

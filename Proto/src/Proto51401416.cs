@@ -32,16 +32,16 @@ namespace Proto
 		{
 			ProtoField field_status = m_field_list[0];
 			field_status.field_type = ProtoField.FIELD_INT32;
-			field_status.int32_value = (int)0;
-			status = (int)0;
+			field_status.int32_value = 0;
+			status = 0;
 			ProtoField field_check_in_point = m_field_list[1];
 			field_check_in_point.field_type = ProtoField.FIELD_INT32;
-			field_check_in_point.int32_value = (int)0;
-			check_in_point = (int)0;
+			field_check_in_point.int32_value = 0;
+			check_in_point = 0;
 			ProtoField field_charge_money = m_field_list[2];
 			field_charge_money.field_type = ProtoField.FIELD_INT32;
-			field_charge_money.int32_value = (int)0;
-			charge_money = (int)0;
+			field_charge_money.int32_value = 0;
+			charge_money = 0;
 		}
 
 		/// <summary>

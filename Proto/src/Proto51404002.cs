@@ -33,8 +33,8 @@ namespace Proto
 		{
 			ProtoField field_illus_class_id = m_field_list[0];
 			field_illus_class_id.field_type = ProtoField.FIELD_INT32;
-			field_illus_class_id.int32_value = (int)0;
-			illus_class_id = (int)0;
+			field_illus_class_id.int32_value = 0;
+			illus_class_id = 0;
 			ProtoField field_illus_group_list = m_field_list[1];
 			field_illus_group_list.field_type = ProtoField.FIELD_LIST_STRUCT;
 			field_illus_group_list.field_type_name = "Illus_group";

@@ -31,8 +31,8 @@ namespace Proto
 		{
 			ProtoField field_illus_id = m_field_list[0];
 			field_illus_id.field_type = ProtoField.FIELD_INT32;
-			field_illus_id.int32_value = (int)0;
-			illus_id = (int)0;
+			field_illus_id.int32_value = 0;
+			illus_id = 0;
 			ProtoField field_illus_info = m_field_list[1];
 			field_illus_info.field_type = ProtoField.FIELD_STRUCT;
 			field_illus_info.field_type_name = "Illustrations";

@@ -35,11 +35,11 @@ namespace Proto
             // nested message in object_value named by field_type_name.
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            index = (int)0;
+            index = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            slot_id = (int)0;
+            slot_id = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoItem";
@@ -58,31 +58,31 @@ namespace Proto
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            is_precious = (int)0;
+            is_precious = 0;
             _field = m_field_list[4];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            pre_cost = (int)0;
+            pre_cost = 0;
             _field = m_field_list[5];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            now_cost = (int)0;
+            now_cost = 0;
             _field = m_field_list[6];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            person_limit = (int)0;
+            person_limit = 0;
             _field = m_field_list[7];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            server_limit = (int)0;
+            server_limit = 0;
             _field = m_field_list[8];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            person_left_limit = (int)0;
+            person_left_limit = 0;
             _field = m_field_list[9];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            server_left_limit = (int)0;
+            server_left_limit = 0;
         }
         public void Dispose()
         {
@@ -166,23 +166,23 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            amount = (int)0;
+            amount = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            get_time = (int)0;
+            get_time = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            item_id = (int)0;
+            item_id = 0;
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            item_bind = (int)0;
+            item_bind = 0;
             _field = m_field_list[4];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            reward_mult = (int)0;
+            reward_mult = 0;
         }
         public void Dispose()
         {
@@ -236,11 +236,11 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            time_point = (int)0;
+            time_point = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            time_point_tick = (int)0;
+            time_point_tick = 0;
             _field = m_field_list[2];
             // 108 pairs with a list of nested messages whose element type is given by
             // field_type_name; it must stay "ProtoSlotInfo" to match the element type.
@@ -339,15 +339,15 @@ namespace Proto
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            cost = (int)0;
+            cost = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            is_buy = (int)0;
+            is_buy = 0;
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            is_rarity = (int)0;
+            is_rarity = 0;
         }
         public void Dispose()
         {
@@ -407,28 +407,28 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            fashion_id = (int)0;
+            fashion_id = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            active_type = (int)0;
+            active_type = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            color_id = (int)0;
+            color_id = 0;
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            is_permanent = (int)0;
+            is_permanent = 0;
             _field = m_field_list[4];
-            // Type 2 fields hold 64-bit ticks. The (int)0 below widens to a long 0.
+            // The INT64 slots hold 64-bit ticks.
             _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
-            active_tick = (int)0;
+            active_tick = 0;
             _field = m_field_list[5];
             _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
-            end_tick = (int)0;
+            end_tick = 0;
             _field = m_field_list[6];
             // 101 pairs with a list of plain ints, so there is no element type name and nothing to
             // dispose on reset.
@@ -510,27 +510,27 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            level = (int)0;
+            level = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            order = (int)0;
+            order = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            side_level = (int)0;
+            side_level = 0;
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            side_order = (int)0;
+            side_order = 0;
             _field = m_field_list[4];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            exp = (int)0;
+            exp = 0;
             _field = m_field_list[5];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            is_open = (int)0;
+            is_open = 0;
             _field = m_field_list[6];
             _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoFightPro";
@@ -628,19 +628,19 @@ namespace Proto
             // int32.
             _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
-            buy_tick = (int)0;
+            buy_tick = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            is_fetch = (int)0;
+            is_fetch = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            left_time = (int)0;
+            left_time = 0;
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            type = (int)0;
+            type = 0;
         }
         public void Dispose()
         {
@@ -686,7 +686,7 @@ namespace Proto
             // role_id is 64-bit. role_name uses type 7 and is reset to an empty string, not null.
             _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
-            role_id = (int)0;
+            role_id = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_STRING;
             _field.string_value = "";
@@ -694,7 +694,7 @@ namespace Proto
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            sex = (int)0;
+            sex = 0;
         }
         public void Dispose()
         {
@@ -749,15 +749,15 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            rank = (int)0;
+            rank = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT64;
             _field.int64_value = 0;
-            tick = (int)0;
+            tick = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            server_id = (int)0;
+            server_id = 0;
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_STRING;
             _field.string_value = "";
@@ -868,27 +868,27 @@ namespace Proto
             ProtoField _field = m_field_list[0];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            id = (int)0;
+            id = 0;
             _field = m_field_list[1];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            label_id = (int)0;
+            label_id = 0;
             _field = m_field_list[2];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            ring_level_limit = (int)0;
+            ring_level_limit = 0;
             _field = m_field_list[3];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            sys_level_limit = (int)0;
+            sys_level_limit = 0;
             _field = m_field_list[4];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            tree_level_limit = (int)0;
+            tree_level_limit = 0;
             _field = m_field_list[5];
             _field.field_type = ProtoField.FIELD_INT32;
             _field.int32_value = 0;
-            status = (int)0;
+            status = 0;
             _field = m_field_list[6];
             _field.field_type = ProtoField.FIELD_STRUCT;
             _field.field_type_name = "ProtoThreeObj";
