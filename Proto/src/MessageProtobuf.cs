@@ -22,7 +22,7 @@ namespace Proto
 		/// </summary>
 		public Proto11400621()
 		{
-			this.m_field_size = 6uL;
+			this.m_field_size = 6;
 			this.init_fields();
 			this.reset();
 		}
@@ -140,7 +140,7 @@ namespace Proto
 		public ProtoEquipPolishStruct select_result = (ProtoFactory.Instance().create_instance("ProtoEquipPolishStruct") as ProtoEquipPolishStruct);
 		public Proto51400621()
 		{
-			this.m_field_size = 3uL;
+			this.m_field_size = 3;
 			this.init_fields();
 			this.reset();
 		}
@@ -220,7 +220,7 @@ namespace Proto
 		public int task_id;
 		public Proto11400345()
 		{
-			this.m_field_size = 1uL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}
@@ -266,7 +266,7 @@ namespace Proto
 		public int star_level;
 		public Proto51400345()
 		{
-			this.m_field_size = 2uL;
+			this.m_field_size = 2;
 			this.init_fields();
 			this.reset();
 		}
@@ -315,7 +315,7 @@ namespace Proto
 		public int type;
 		public Proto11400346()
 		{
-			this.m_field_size = 1uL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}
@@ -363,7 +363,7 @@ namespace Proto
 			// Four slots. Their order on the wire is type, money, return_money, scale. This
 			// differs from the order the members are declared in, so the slot indices and not the
 			// declaration order decide the layout.
-			this.m_field_size = 4uL;
+			this.m_field_size = 4;
 			this.init_fields();
 			this.reset();
 		}
@@ -458,7 +458,7 @@ namespace Proto
 		public System.Collections.Generic.List<ProtoTrialTask> task_list = new System.Collections.Generic.List<ProtoTrialTask>();
 		public Proto51400347()
 		{
-			this.m_field_size = 3uL;
+			this.m_field_size = 3;
 			this.init_fields();
 			this.reset();
 		}
@@ -553,7 +553,7 @@ namespace Proto
 		public int type;
 		public Proto10101402()
 		{
-			this.m_field_size = 1uL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}
@@ -595,7 +595,7 @@ namespace Proto
 		public int type;
 		public Proto10101403()
 		{
-			this.m_field_size = 1uL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}
@@ -641,7 +641,7 @@ namespace Proto
 		public ProtoThreeObj other_info = (ProtoFactory.Instance().create_instance("ProtoThreeObj") as ProtoThreeObj);
 		public Proto10101405()
 		{
-			this.m_field_size = 4uL;
+			this.m_field_size = 4;
 			this.init_fields();
 			this.reset();
 		}
@@ -724,7 +724,7 @@ namespace Proto
 		public ProtoThreeObj other_info = (ProtoFactory.Instance().create_instance("ProtoThreeObj") as ProtoThreeObj);
 		public Proto10101406()
 		{
-			this.m_field_size = 5uL;
+			this.m_field_size = 5;
 			this.init_fields();
 			this.reset();
 		}
@@ -811,7 +811,7 @@ namespace Proto
 		public int reply;
 		public Proto10101408()
 		{
-			this.m_field_size = 1uL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}
@@ -870,7 +870,7 @@ namespace Proto
 		public ProtoThreeObj other_info = (ProtoFactory.Instance().create_instance("ProtoThreeObj") as ProtoThreeObj);
 		public Proto50101401()
 		{
-			this.m_field_size = 13uL;
+			this.m_field_size = 13;
 			this.init_fields();
 			this.reset();
 		}
@@ -1034,7 +1034,7 @@ namespace Proto
 		public ProtoWedTreasures side_treasure = (ProtoFactory.Instance().create_instance("ProtoWedTreasures") as ProtoWedTreasures);
 		public Proto50101407()
 		{
-			this.m_field_size = 19uL;
+			this.m_field_size = 19;
 			this.init_fields();
 			this.reset();
 		}

@@ -14,7 +14,7 @@ namespace Proto
 		{
 			// Four slots; reset, Serialize and Deserialize each index 0 to 3 and must stay in
 			// step.
-			this.m_field_size = 4UL;
+			this.m_field_size = 4;
 			this.init_fields();
 			this.reset();
 		}

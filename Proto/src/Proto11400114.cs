@@ -11,7 +11,7 @@ namespace Proto
 		public int index;
 		public Proto11400114()
 		{
-			this.m_field_size = 2UL;
+			this.m_field_size = 2;
 			this.init_fields();
 			this.reset();
 		}

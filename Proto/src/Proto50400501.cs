@@ -12,7 +12,7 @@ namespace Proto
 		public Proto50400501()
 		{
 			// Three slots; every method indexes 0 to 2 and they must stay in step.
-			this.m_field_size = 3UL;
+			this.m_field_size = 3;
 			this.init_fields();
 			this.reset();
 		}

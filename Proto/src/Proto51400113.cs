@@ -15,7 +15,7 @@ namespace Proto
 		{
 			// Five slots; every method indexes 0 to 4 and they must stay in step when fields
 			// change.
-			this.m_field_size = 5UL;
+			this.m_field_size = 5;
 			this.init_fields();
 			this.reset();
 		}

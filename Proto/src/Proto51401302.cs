@@ -19,7 +19,7 @@ namespace Proto
 		{
 			// Must match the number of slots that reset, Serialize and Deserialize index, here 0
 			// to 6.
-			this.m_field_size = 7UL;
+			this.m_field_size = 7;
 			this.init_fields();
 			this.reset();
 		}

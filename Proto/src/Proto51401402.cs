@@ -10,7 +10,7 @@ namespace Proto
 		public int check_in_point;
 		public Proto51401402()
 		{
-			this.m_field_size = 2UL;
+			this.m_field_size = 2;
 			this.init_fields();
 			this.reset();
 		}

@@ -13,7 +13,7 @@ namespace Proto
 		public Proto80400106()
 		{
 			// Four slots; every method indexes 0 to 3 and they must stay in step.
-			this.m_field_size = 4UL;
+			this.m_field_size = 4;
 			this.init_fields();
 			this.reset();
 		}

@@ -10,7 +10,7 @@ namespace Proto
 		public int effect_sort;
 		public Proto80400107()
 		{
-			this.m_field_size = 2UL;
+			this.m_field_size = 2;
 			this.init_fields();
 			this.reset();
 		}

@@ -21,7 +21,7 @@ namespace Proto
 		public Proto80400112()
 		{
 			// Ten slots, indexed 0 to 9 in all three methods.
-			this.m_field_size = 10UL;
+			this.m_field_size = 10;
 			this.init_fields();
 			this.reset();
 		}
@@ -50,7 +50,7 @@ namespace Proto
 			this.pixel_y = 0;
 			protoField = this.m_field_list[5];
 			// Type 102 marks a list of 64-bit ints, matching List<long>.
-			protoField.field_type = 102UL;
+			protoField.field_type = 102;
 			this.viewer_set.Clear();
 			// Rebind the slot to the field's list when Deserialize left it null; otherwise empty
 			// the list the slot already holds.
@@ -75,7 +75,7 @@ namespace Proto
 			protoField.int32_value = 0;
 			this.left_protect_sec = 0;
 			protoField = this.m_field_list[9];
-			protoField.field_type = 102UL;
+			protoField.field_type = 102;
 			this.no_viewer_set.Clear();
 			if (protoField.object_value == null)
 			{

@@ -9,7 +9,7 @@ namespace Proto
 		public int quit_type;
 		public Proto80400308()
 		{
-			this.m_field_size = 1UL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}

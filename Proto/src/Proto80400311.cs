@@ -9,7 +9,7 @@ namespace Proto
 		public long role_id;
 		public Proto80400311()
 		{
-			this.m_field_size = 1UL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}

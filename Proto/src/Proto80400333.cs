@@ -11,7 +11,7 @@ namespace Proto
 		public List<ProtoLeagueFighter> fighter_set = new List<ProtoLeagueFighter>();
 		public Proto80400333()
 		{
-			this.m_field_size = 1UL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}

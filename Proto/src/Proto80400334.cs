@@ -9,7 +9,7 @@ namespace Proto
 		public int fighting_state;
 		public Proto80400334()
 		{
-			this.m_field_size = 1UL;
+			this.m_field_size = 1;
 			this.init_fields();
 			this.reset();
 		}

@@ -13,7 +13,7 @@ namespace Proto
 		{
 			// Three slots; adding a field means raising this and adding the slot to all three
 			// methods.
-			this.m_field_size = 3UL;
+			this.m_field_size = 3;
 			this.init_fields();
 			this.reset();
 		}

@@ -14,7 +14,7 @@ namespace Proto
 		public List<ProtoPairObj> mount_info = new List<ProtoPairObj>();
 		public Proto80400401()
 		{
-			this.m_field_size = 4UL;
+			this.m_field_size = 4;
 			this.init_fields();
 			this.reset();
 		}

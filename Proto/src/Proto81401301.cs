@@ -14,7 +14,7 @@ namespace Proto
 		public Proto81401301()
 		{
 			// Four slots, indexed 0 to 3 everywhere below.
-			this.m_field_size = 4UL;
+			this.m_field_size = 4;
 			this.init_fields();
 			this.reset();
 		}

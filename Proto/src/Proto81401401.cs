@@ -15,7 +15,7 @@ namespace Proto
 		public Proto81401401()
 		{
 			// Six slots; reset, Serialize and Deserialize each index 0 to 5 and must stay in step.
-			this.m_field_size = 6UL;
+			this.m_field_size = 6;
 			this.init_fields();
 			this.reset();
 		}

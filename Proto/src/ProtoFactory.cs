@@ -533,7 +533,7 @@ public class ProtoFactory
   /// </summary>
   public void Serialize(MemoryStream stream, ProtoMessage val)
   {
-    ProtoWriterStream wStream = writer_pool().pop() as ProtoWriterStream;
+    ProtoWriterStream wStream = writer_pool().pop();
     wStream.set_stream(stream);
     val.Serialize(wStream);
     wStream.Flush();
@@ -548,7 +548,7 @@ public class ProtoFactory
   {
     ProtoMessage msg = create_instance(type_name);
 
-    var rStream = reader_pool().pop() as ProtoReaderStream;
+    var rStream = reader_pool().pop();
 
     // The pooled reader is bound to this stream before reading and disposed after reading, even
     // when reading throws.
