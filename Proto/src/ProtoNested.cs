@@ -4,9 +4,14 @@ namespace Proto
 	// Messages that other messages hold as nested slots or list elements. No line of the client
 	// reads or writes their fields, so they hold none: whatever arrives for them is skipped.
 
-	public class Illus_group : ProtoMessage, System.IDisposable, IObjectInPool
+	/// <summary>
+	/// Base of those messages: no slots, and Dispose hands the instance back to the pool of T, the
+	/// class itself.
+	/// </summary>
+	public abstract class ProtoNestedMessage<T> : ProtoMessage, System.IDisposable, IObjectInPool
+		where T : ProtoNestedMessage<T>, new()
 	{
-		public Illus_group()
+		protected ProtoNestedMessage()
 		{
 			this.m_field_size = 0;
 			init_fields();
@@ -19,7 +24,7 @@ namespace Proto
 
 		public void Dispose()
 		{
-			ProtoFactory.Instance().recycle_instance<Illus_group>("Illus_group", this);
+			ProtoFactory.Instance().recycle_instance<T>(typeof(T).Name, (T)this);
 		}
 
 		public override void Serialize(ProtoWriterStream stream)
@@ -34,933 +39,131 @@ namespace Proto
 		}
 	}
 
-	public class Illustrations : ProtoMessage, System.IDisposable, IObjectInPool
+	public class Illus_group : ProtoNestedMessage<Illus_group>
 	{
-		public Illustrations()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<Illustrations>("Illustrations", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class PActTypeItem : ProtoMessage, System.IDisposable, IObjectInPool
+	public class Illustrations : ProtoNestedMessage<Illustrations>
 	{
-		public PActTypeItem()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<PActTypeItem>("PActTypeItem", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoAchieveDetail : ProtoMessage, System.IDisposable, IObjectInPool
+	public class PActTypeItem : ProtoNestedMessage<PActTypeItem>
 	{
-		public ProtoAchieveDetail()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoAchieveDetail>("ProtoAchieveDetail", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoAreaRole : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoAchieveDetail : ProtoNestedMessage<ProtoAchieveDetail>
 	{
-		public ProtoAreaRole()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoAreaRole>("ProtoAreaRole", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoBaseBeastInfo : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoAreaRole : ProtoNestedMessage<ProtoAreaRole>
 	{
-		public ProtoBaseBeastInfo()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoBaseBeastInfo>("ProtoBaseBeastInfo", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoBeastSkill : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoBaseBeastInfo : ProtoNestedMessage<ProtoBaseBeastInfo>
 	{
-		public ProtoBeastSkill()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoBeastSkill>("ProtoBeastSkill", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoEquipPolishStruct : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoBeastSkill : ProtoNestedMessage<ProtoBeastSkill>
 	{
-		public ProtoEquipPolishStruct()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoEquipPolishStruct>("ProtoEquipPolishStruct", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoFashionInfo : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoEquipPolishStruct : ProtoNestedMessage<ProtoEquipPolishStruct>
 	{
-		public ProtoFashionInfo()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoFashionInfo>("ProtoFashionInfo", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoFlaunt : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoFashionInfo : ProtoNestedMessage<ProtoFashionInfo>
 	{
-		public ProtoFlaunt()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoFlaunt>("ProtoFlaunt", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoItemId : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoFlaunt : ProtoNestedMessage<ProtoFlaunt>
 	{
-		public ProtoItemId()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoItemId>("ProtoItemId", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoLScoreInfo : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoItemId : ProtoNestedMessage<ProtoItemId>
 	{
-		public ProtoLScoreInfo()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoLScoreInfo>("ProtoLScoreInfo", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoLWarInfo : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoLScoreInfo : ProtoNestedMessage<ProtoLScoreInfo>
 	{
-		public ProtoLWarInfo()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoLWarInfo>("ProtoLWarInfo", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoLeagueItem : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoLWarInfo : ProtoNestedMessage<ProtoLWarInfo>
 	{
-		public ProtoLeagueItem()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoLeagueItem>("ProtoLeagueItem", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoLeagueMember : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoLeagueItem : ProtoNestedMessage<ProtoLeagueItem>
 	{
-		public ProtoLeagueMember()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoLeagueMember>("ProtoLeagueMember", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoLeagueRankInfo : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoLeagueMember : ProtoNestedMessage<ProtoLeagueMember>
 	{
-		public ProtoLeagueRankInfo()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoLeagueRankInfo>("ProtoLeagueRankInfo", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoMAttackLabel : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoLeagueRankInfo : ProtoNestedMessage<ProtoLeagueRankInfo>
 	{
-		public ProtoMAttackLabel()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoMAttackLabel>("ProtoMAttackLabel", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoMallList : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoMAttackLabel : ProtoNestedMessage<ProtoMAttackLabel>
 	{
-		public ProtoMallList()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoMallList>("ProtoMallList", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoPairObj : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoMallList : ProtoNestedMessage<ProtoMallList>
 	{
-		public ProtoPairObj()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoPairObj>("ProtoPairObj", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoPeakWarRank : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoPairObj : ProtoNestedMessage<ProtoPairObj>
 	{
-		public ProtoPeakWarRank()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoPeakWarRank>("ProtoPeakWarRank", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoRoleShape : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoPeakWarRank : ProtoNestedMessage<ProtoPeakWarRank>
 	{
-		public ProtoRoleShape()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoRoleShape>("ProtoRoleShape", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoServerRecord : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoRoleShape : ProtoNestedMessage<ProtoRoleShape>
 	{
-		public ProtoServerRecord()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoServerRecord>("ProtoServerRecord", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoShopItem : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoServerRecord : ProtoNestedMessage<ProtoServerRecord>
 	{
-		public ProtoShopItem()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoShopItem>("ProtoShopItem", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoSwordPoolTask : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoShopItem : ProtoNestedMessage<ProtoShopItem>
 	{
-		public ProtoSwordPoolTask()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoSwordPoolTask>("ProtoSwordPoolTask", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoSyncLeague : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoSwordPoolTask : ProtoNestedMessage<ProtoSwordPoolTask>
 	{
-		public ProtoSyncLeague()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoSyncLeague>("ProtoSyncLeague", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoTeamer : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoSyncLeague : ProtoNestedMessage<ProtoSyncLeague>
 	{
-		public ProtoTeamer()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoTeamer>("ProtoTeamer", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoThreeObj : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoTeamer : ProtoNestedMessage<ProtoTeamer>
 	{
-		public ProtoThreeObj()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoThreeObj>("ProtoThreeObj", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoTravelTeam : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoThreeObj : ProtoNestedMessage<ProtoThreeObj>
 	{
-		public ProtoTravelTeam()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoTravelTeam>("ProtoTravelTeam", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoTreasure : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoTravelTeam : ProtoNestedMessage<ProtoTravelTeam>
 	{
-		public ProtoTreasure()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoTreasure>("ProtoTreasure", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoTrialTask : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoTreasure : ProtoNestedMessage<ProtoTreasure>
 	{
-		public ProtoTrialTask()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoTrialTask>("ProtoTrialTask", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoVipGift : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoTrialTask : ProtoNestedMessage<ProtoTrialTask>
 	{
-		public ProtoVipGift()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
-
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoVipGift>("ProtoVipGift", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
 	}
 
-	public class ProtoWorldBossInfo : ProtoMessage, System.IDisposable, IObjectInPool
+	public class ProtoVipGift : ProtoNestedMessage<ProtoVipGift>
 	{
-		public ProtoWorldBossInfo()
-		{
-			this.m_field_size = 0;
-			init_fields();
-			reset();
-		}
+	}
 
-		public void reset()
-		{
-		}
-
-		public void Dispose()
-		{
-			ProtoFactory.Instance().recycle_instance<ProtoWorldBossInfo>("ProtoWorldBossInfo", this);
-		}
-
-		public override void Serialize(ProtoWriterStream stream)
-		{
-			serialize_stream(stream);
-		}
-
-		public override void Deserialize(ProtoReaderStream stream)
-		{
-			this.reset();
-			unserialize_stream(stream);
-		}
+	public class ProtoWorldBossInfo : ProtoNestedMessage<ProtoWorldBossInfo>
+	{
 	}
 }
